@@ -1,0 +1,2468 @@
+namespace ElbeVo.DNCWebServices {
+    using System.Xml.Serialization;
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/schemas/class/ixlevo/DNCWebServices")]
+    public partial class renrono__Lead_Source_Summary__c : sObject {
+        
+        private QueryResult attachedContentDocumentsField;
+        
+        private QueryResult attachmentsField;
+        
+        private QueryResult combinedAttachmentsField;
+        
+        private PartnerNetworkConnection connectionReceivedField;
+        
+        private string connectionReceivedIdField;
+        
+        private PartnerNetworkConnection connectionSentField;
+        
+        private string connectionSentIdField;
+        
+        private User createdByField;
+        
+        private string createdByIdField;
+        
+        private System.Nullable<System.DateTime> createdDateField;
+        
+        private bool createdDateFieldSpecified;
+        
+        private QueryResult feedSubscriptionsForEntityField;
+        
+        private System.Nullable<bool> isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private User lastModifiedByField;
+        
+        private string lastModifiedByIdField;
+        
+        private System.Nullable<System.DateTime> lastModifiedDateField;
+        
+        private bool lastModifiedDateFieldSpecified;
+        
+        private System.Nullable<System.DateTime> lastReferencedDateField;
+        
+        private bool lastReferencedDateFieldSpecified;
+        
+        private System.Nullable<System.DateTime> lastViewedDateField;
+        
+        private bool lastViewedDateFieldSpecified;
+        
+        private string nameField;
+        
+        private QueryResult notesField;
+        
+        private QueryResult notesAndAttachmentsField;
+        
+        private Name ownerField;
+        
+        private string ownerIdField;
+        
+        private QueryResult processInstancesField;
+        
+        private QueryResult processStepsField;
+        
+        private System.Nullable<System.DateTime> systemModstampField;
+        
+        private bool systemModstampFieldSpecified;
+        
+        private QueryResult renrono__Appointment_Summaries__rField;
+        
+        private System.Nullable<double> renrono__Current_Appointment_Cancelled__cField;
+        
+        private bool renrono__Current_Appointment_Cancelled__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Current_Appointment_Closed__cField;
+        
+        private bool renrono__Current_Appointment_Closed__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Current_Appointment_Demoed__cField;
+        
+        private bool renrono__Current_Appointment_Demoed__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Current_Appointment__cField;
+        
+        private bool renrono__Current_Appointment__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Current_Follow_Up_Marketing_Task__cField;
+        
+        private bool renrono__Current_Follow_Up_Marketing_Task__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Current_Marketing_Task__cField;
+        
+        private bool renrono__Current_Marketing_Task__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Current_Rehash_Marketing_Task__cField;
+        
+        private bool renrono__Current_Rehash_Marketing_Task__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Current_Sale_Cancelled__cField;
+        
+        private bool renrono__Current_Sale_Cancelled__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Current_Sale_Final__cField;
+        
+        private bool renrono__Current_Sale_Final__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Current_Sale_Net__cField;
+        
+        private bool renrono__Current_Sale_Net__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Current_Sale_Working__cField;
+        
+        private bool renrono__Current_Sale_Working__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Current_Sale__cField;
+        
+        private bool renrono__Current_Sale__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Current_Set_Appointment_Marketing_Task__cField;
+        
+        private bool renrono__Current_Set_Appointment_Marketing_Task__cFieldSpecified;
+        
+        private string renrono__Current_Status__cField;
+        
+        private System.Nullable<double> renrono__Current_TCPA__cField;
+        
+        private bool renrono__Current_TCPA__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Current_Wrong_Number__cField;
+        
+        private bool renrono__Current_Wrong_Number__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Ever_Had_Appointment_Assignd_Confirmd__cField;
+        
+        private bool renrono__Ever_Had_Appointment_Assignd_Confirmd__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Ever_Had_Appointment_Cancelled__cField;
+        
+        private bool renrono__Ever_Had_Appointment_Cancelled__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Ever_Had_Appointment_Closed__cField;
+        
+        private bool renrono__Ever_Had_Appointment_Closed__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Ever_Had_Appointment_Demoed__cField;
+        
+        private bool renrono__Ever_Had_Appointment_Demoed__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Ever_Had_Appointment_Issued__cField;
+        
+        private bool renrono__Ever_Had_Appointment_Issued__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Ever_Had_Appointment__cField;
+        
+        private bool renrono__Ever_Had_Appointment__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Ever_Had_Follow_Up_Marketing_Task__cField;
+        
+        private bool renrono__Ever_Had_Follow_Up_Marketing_Task__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Ever_Had_Rehash_Marketing_Task__cField;
+        
+        private bool renrono__Ever_Had_Rehash_Marketing_Task__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Ever_Had_Sale_Cancelled__cField;
+        
+        private bool renrono__Ever_Had_Sale_Cancelled__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Ever_Had_Sale_Final__cField;
+        
+        private bool renrono__Ever_Had_Sale_Final__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Ever_Had_Sale_Net__cField;
+        
+        private bool renrono__Ever_Had_Sale_Net__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Ever_Had_Sale_Working__cField;
+        
+        private bool renrono__Ever_Had_Sale_Working__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Ever_Had_Sale__cField;
+        
+        private bool renrono__Ever_Had_Sale__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Ever_Had_Set_Appointment_Marketing_Task__cField;
+        
+        private bool renrono__Ever_Had_Set_Appointment_Marketing_Task__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Is_Newest_Lead_Source__cField;
+        
+        private bool renrono__Is_Newest_Lead_Source__cFieldSpecified;
+        
+        private string renrono__Lead_Source_Components__cField;
+        
+        private string renrono__Lead_Source__cField;
+        
+        private renrono__Lead_Source__c renrono__Lead_Source__rField;
+        
+        private string renrono__Market_Segment__cField;
+        
+        private string renrono__Needed_Marketing_Task_Communication_Type__cField;
+        
+        private System.Nullable<bool> renrono__Needs_Attention__cField;
+        
+        private bool renrono__Needs_Attention__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Needs_Marketing_Task__cField;
+        
+        private bool renrono__Needs_Marketing_Task__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Not_Qualified__cField;
+        
+        private bool renrono__Not_Qualified__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Phones_Not_On_DNC_or_Have_a_Waiver__cField;
+        
+        private bool renrono__Phones_Not_On_DNC_or_Have_a_Waiver__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Phones_On_DNC_without_Waiver__cField;
+        
+        private bool renrono__Phones_On_DNC_without_Waiver__cFieldSpecified;
+        
+        private string renrono__Prospect__cField;
+        
+        private renrono__Prospect__c renrono__Prospect__rField;
+        
+        private string renrono__Source_Name__cField;
+        
+        private System.Nullable<System.DateTime> renrono__Source_Retirement_Date__cField;
+        
+        private bool renrono__Source_Retirement_Date__cFieldSpecified;
+        
+        private string renrono__Source_Type__cField;
+        
+        private string renrono__Source__cField;
+        
+        private renrono__Marketing_Source__c renrono__Source__rField;
+        
+        private string renrono__Taken_By__cField;
+        
+        private System.Nullable<System.DateTime> renrono__Taken_On__cField;
+        
+        private bool renrono__Taken_On__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Appointments_Assigned_Confirmed__cField;
+        
+        private bool renrono__Total_Appointments_Assigned_Confirmed__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Appointments_Cancelled__cField;
+        
+        private bool renrono__Total_Appointments_Cancelled__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Appointments_Closed__cField;
+        
+        private bool renrono__Total_Appointments_Closed__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Appointments_Components_Cancelled__cField;
+        
+        private bool renrono__Total_Appointments_Components_Cancelled__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Appointments_Components_Closed__cField;
+        
+        private bool renrono__Total_Appointments_Components_Closed__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Appointments_Components_Demoed__cField;
+        
+        private bool renrono__Total_Appointments_Components_Demoed__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Appointments_Components_Issued__cField;
+        
+        private bool renrono__Total_Appointments_Components_Issued__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Appointments_Components__cField;
+        
+        private bool renrono__Total_Appointments_Components__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Appointments_Demoed__cField;
+        
+        private bool renrono__Total_Appointments_Demoed__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Appointments_Issued__cField;
+        
+        private bool renrono__Total_Appointments_Issued__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Appointments_Resulted__cField;
+        
+        private bool renrono__Total_Appointments_Resulted__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Appointments__cField;
+        
+        private bool renrono__Total_Appointments__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Appointments_with_a_Net_Sale__cField;
+        
+        private bool renrono__Total_Appointments_with_a_Net_Sale__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Follow_Up_Marketing_Tasks__cField;
+        
+        private bool renrono__Total_Follow_Up_Marketing_Tasks__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Marketing_Tasks__cField;
+        
+        private bool renrono__Total_Marketing_Tasks__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Rehash_Marketing_Tasks__cField;
+        
+        private bool renrono__Total_Rehash_Marketing_Tasks__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Sale_Amount_Cancelled__cField;
+        
+        private bool renrono__Total_Sale_Amount_Cancelled__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Sale_Amount_Closed__cField;
+        
+        private bool renrono__Total_Sale_Amount_Closed__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Sale_Amount_Declined_Rescinded__cField;
+        
+        private bool renrono__Total_Sale_Amount_Declined_Rescinded__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Sale_Amount_Declined__cField;
+        
+        private bool renrono__Total_Sale_Amount_Declined__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Sale_Amount_Final__cField;
+        
+        private bool renrono__Total_Sale_Amount_Final__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Sale_Amount_Mgmt_Declined__cField;
+        
+        private bool renrono__Total_Sale_Amount_Mgmt_Declined__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Sale_Amount_Net__cField;
+        
+        private bool renrono__Total_Sale_Amount_Net__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Sale_Amount_Rescission__cField;
+        
+        private bool renrono__Total_Sale_Amount_Rescission__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Sale_Amount_Working__cField;
+        
+        private bool renrono__Total_Sale_Amount_Working__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Sales_Cancelled__cField;
+        
+        private bool renrono__Total_Sales_Cancelled__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Sales_Declined_Rescinded__cField;
+        
+        private bool renrono__Total_Sales_Declined_Rescinded__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Sales_Declined__cField;
+        
+        private bool renrono__Total_Sales_Declined__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Sales_Final__cField;
+        
+        private bool renrono__Total_Sales_Final__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Sales_Mgmt_Declined__cField;
+        
+        private bool renrono__Total_Sales_Mgmt_Declined__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Sales_Net__cField;
+        
+        private bool renrono__Total_Sales_Net__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Sales_Rescission__cField;
+        
+        private bool renrono__Total_Sales_Rescission__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Sales_Working__cField;
+        
+        private bool renrono__Total_Sales_Working__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Sales__cField;
+        
+        private bool renrono__Total_Sales__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Total_Set_Appointment_Marketing_Tasks__cField;
+        
+        private bool renrono__Total_Set_Appointment_Marketing_Tasks__cFieldSpecified;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult AttachedContentDocuments {
+            get {
+                return this.attachedContentDocumentsField;
+            }
+            set {
+                this.attachedContentDocumentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult Attachments {
+            get {
+                return this.attachmentsField;
+            }
+            set {
+                this.attachmentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult CombinedAttachments {
+            get {
+                return this.combinedAttachmentsField;
+            }
+            set {
+                this.combinedAttachmentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public PartnerNetworkConnection ConnectionReceived {
+            get {
+                return this.connectionReceivedField;
+            }
+            set {
+                this.connectionReceivedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ConnectionReceivedId {
+            get {
+                return this.connectionReceivedIdField;
+            }
+            set {
+                this.connectionReceivedIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public PartnerNetworkConnection ConnectionSent {
+            get {
+                return this.connectionSentField;
+            }
+            set {
+                this.connectionSentField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ConnectionSentId {
+            get {
+                return this.connectionSentIdField;
+            }
+            set {
+                this.connectionSentIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User CreatedBy {
+            get {
+                return this.createdByField;
+            }
+            set {
+                this.createdByField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string CreatedById {
+            get {
+                return this.createdByIdField;
+            }
+            set {
+                this.createdByIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> CreatedDate {
+            get {
+                return this.createdDateField;
+            }
+            set {
+                this.createdDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreatedDateSpecified {
+            get {
+                return this.createdDateFieldSpecified;
+            }
+            set {
+                this.createdDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult FeedSubscriptionsForEntity {
+            get {
+                return this.feedSubscriptionsForEntityField;
+            }
+            set {
+                this.feedSubscriptionsForEntityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> IsDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User LastModifiedBy {
+            get {
+                return this.lastModifiedByField;
+            }
+            set {
+                this.lastModifiedByField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string LastModifiedById {
+            get {
+                return this.lastModifiedByIdField;
+            }
+            set {
+                this.lastModifiedByIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> LastModifiedDate {
+            get {
+                return this.lastModifiedDateField;
+            }
+            set {
+                this.lastModifiedDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastModifiedDateSpecified {
+            get {
+                return this.lastModifiedDateFieldSpecified;
+            }
+            set {
+                this.lastModifiedDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> LastReferencedDate {
+            get {
+                return this.lastReferencedDateField;
+            }
+            set {
+                this.lastReferencedDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastReferencedDateSpecified {
+            get {
+                return this.lastReferencedDateFieldSpecified;
+            }
+            set {
+                this.lastReferencedDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> LastViewedDate {
+            get {
+                return this.lastViewedDateField;
+            }
+            set {
+                this.lastViewedDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastViewedDateSpecified {
+            get {
+                return this.lastViewedDateFieldSpecified;
+            }
+            set {
+                this.lastViewedDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult Notes {
+            get {
+                return this.notesField;
+            }
+            set {
+                this.notesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult NotesAndAttachments {
+            get {
+                return this.notesAndAttachmentsField;
+            }
+            set {
+                this.notesAndAttachmentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public Name Owner {
+            get {
+                return this.ownerField;
+            }
+            set {
+                this.ownerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string OwnerId {
+            get {
+                return this.ownerIdField;
+            }
+            set {
+                this.ownerIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ProcessInstances {
+            get {
+                return this.processInstancesField;
+            }
+            set {
+                this.processInstancesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ProcessSteps {
+            get {
+                return this.processStepsField;
+            }
+            set {
+                this.processStepsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> SystemModstamp {
+            get {
+                return this.systemModstampField;
+            }
+            set {
+                this.systemModstampField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SystemModstampSpecified {
+            get {
+                return this.systemModstampFieldSpecified;
+            }
+            set {
+                this.systemModstampFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult renrono__Appointment_Summaries__r {
+            get {
+                return this.renrono__Appointment_Summaries__rField;
+            }
+            set {
+                this.renrono__Appointment_Summaries__rField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Current_Appointment_Cancelled__c {
+            get {
+                return this.renrono__Current_Appointment_Cancelled__cField;
+            }
+            set {
+                this.renrono__Current_Appointment_Cancelled__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Current_Appointment_Cancelled__cSpecified {
+            get {
+                return this.renrono__Current_Appointment_Cancelled__cFieldSpecified;
+            }
+            set {
+                this.renrono__Current_Appointment_Cancelled__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Current_Appointment_Closed__c {
+            get {
+                return this.renrono__Current_Appointment_Closed__cField;
+            }
+            set {
+                this.renrono__Current_Appointment_Closed__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Current_Appointment_Closed__cSpecified {
+            get {
+                return this.renrono__Current_Appointment_Closed__cFieldSpecified;
+            }
+            set {
+                this.renrono__Current_Appointment_Closed__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Current_Appointment_Demoed__c {
+            get {
+                return this.renrono__Current_Appointment_Demoed__cField;
+            }
+            set {
+                this.renrono__Current_Appointment_Demoed__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Current_Appointment_Demoed__cSpecified {
+            get {
+                return this.renrono__Current_Appointment_Demoed__cFieldSpecified;
+            }
+            set {
+                this.renrono__Current_Appointment_Demoed__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Current_Appointment__c {
+            get {
+                return this.renrono__Current_Appointment__cField;
+            }
+            set {
+                this.renrono__Current_Appointment__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Current_Appointment__cSpecified {
+            get {
+                return this.renrono__Current_Appointment__cFieldSpecified;
+            }
+            set {
+                this.renrono__Current_Appointment__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Current_Follow_Up_Marketing_Task__c {
+            get {
+                return this.renrono__Current_Follow_Up_Marketing_Task__cField;
+            }
+            set {
+                this.renrono__Current_Follow_Up_Marketing_Task__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Current_Follow_Up_Marketing_Task__cSpecified {
+            get {
+                return this.renrono__Current_Follow_Up_Marketing_Task__cFieldSpecified;
+            }
+            set {
+                this.renrono__Current_Follow_Up_Marketing_Task__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Current_Marketing_Task__c {
+            get {
+                return this.renrono__Current_Marketing_Task__cField;
+            }
+            set {
+                this.renrono__Current_Marketing_Task__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Current_Marketing_Task__cSpecified {
+            get {
+                return this.renrono__Current_Marketing_Task__cFieldSpecified;
+            }
+            set {
+                this.renrono__Current_Marketing_Task__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Current_Rehash_Marketing_Task__c {
+            get {
+                return this.renrono__Current_Rehash_Marketing_Task__cField;
+            }
+            set {
+                this.renrono__Current_Rehash_Marketing_Task__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Current_Rehash_Marketing_Task__cSpecified {
+            get {
+                return this.renrono__Current_Rehash_Marketing_Task__cFieldSpecified;
+            }
+            set {
+                this.renrono__Current_Rehash_Marketing_Task__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Current_Sale_Cancelled__c {
+            get {
+                return this.renrono__Current_Sale_Cancelled__cField;
+            }
+            set {
+                this.renrono__Current_Sale_Cancelled__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Current_Sale_Cancelled__cSpecified {
+            get {
+                return this.renrono__Current_Sale_Cancelled__cFieldSpecified;
+            }
+            set {
+                this.renrono__Current_Sale_Cancelled__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Current_Sale_Final__c {
+            get {
+                return this.renrono__Current_Sale_Final__cField;
+            }
+            set {
+                this.renrono__Current_Sale_Final__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Current_Sale_Final__cSpecified {
+            get {
+                return this.renrono__Current_Sale_Final__cFieldSpecified;
+            }
+            set {
+                this.renrono__Current_Sale_Final__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Current_Sale_Net__c {
+            get {
+                return this.renrono__Current_Sale_Net__cField;
+            }
+            set {
+                this.renrono__Current_Sale_Net__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Current_Sale_Net__cSpecified {
+            get {
+                return this.renrono__Current_Sale_Net__cFieldSpecified;
+            }
+            set {
+                this.renrono__Current_Sale_Net__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Current_Sale_Working__c {
+            get {
+                return this.renrono__Current_Sale_Working__cField;
+            }
+            set {
+                this.renrono__Current_Sale_Working__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Current_Sale_Working__cSpecified {
+            get {
+                return this.renrono__Current_Sale_Working__cFieldSpecified;
+            }
+            set {
+                this.renrono__Current_Sale_Working__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Current_Sale__c {
+            get {
+                return this.renrono__Current_Sale__cField;
+            }
+            set {
+                this.renrono__Current_Sale__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Current_Sale__cSpecified {
+            get {
+                return this.renrono__Current_Sale__cFieldSpecified;
+            }
+            set {
+                this.renrono__Current_Sale__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Current_Set_Appointment_Marketing_Task__c {
+            get {
+                return this.renrono__Current_Set_Appointment_Marketing_Task__cField;
+            }
+            set {
+                this.renrono__Current_Set_Appointment_Marketing_Task__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Current_Set_Appointment_Marketing_Task__cSpecified {
+            get {
+                return this.renrono__Current_Set_Appointment_Marketing_Task__cFieldSpecified;
+            }
+            set {
+                this.renrono__Current_Set_Appointment_Marketing_Task__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Current_Status__c {
+            get {
+                return this.renrono__Current_Status__cField;
+            }
+            set {
+                this.renrono__Current_Status__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Current_TCPA__c {
+            get {
+                return this.renrono__Current_TCPA__cField;
+            }
+            set {
+                this.renrono__Current_TCPA__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Current_TCPA__cSpecified {
+            get {
+                return this.renrono__Current_TCPA__cFieldSpecified;
+            }
+            set {
+                this.renrono__Current_TCPA__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Current_Wrong_Number__c {
+            get {
+                return this.renrono__Current_Wrong_Number__cField;
+            }
+            set {
+                this.renrono__Current_Wrong_Number__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Current_Wrong_Number__cSpecified {
+            get {
+                return this.renrono__Current_Wrong_Number__cFieldSpecified;
+            }
+            set {
+                this.renrono__Current_Wrong_Number__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Ever_Had_Appointment_Assignd_Confirmd__c {
+            get {
+                return this.renrono__Ever_Had_Appointment_Assignd_Confirmd__cField;
+            }
+            set {
+                this.renrono__Ever_Had_Appointment_Assignd_Confirmd__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Ever_Had_Appointment_Assignd_Confirmd__cSpecified {
+            get {
+                return this.renrono__Ever_Had_Appointment_Assignd_Confirmd__cFieldSpecified;
+            }
+            set {
+                this.renrono__Ever_Had_Appointment_Assignd_Confirmd__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Ever_Had_Appointment_Cancelled__c {
+            get {
+                return this.renrono__Ever_Had_Appointment_Cancelled__cField;
+            }
+            set {
+                this.renrono__Ever_Had_Appointment_Cancelled__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Ever_Had_Appointment_Cancelled__cSpecified {
+            get {
+                return this.renrono__Ever_Had_Appointment_Cancelled__cFieldSpecified;
+            }
+            set {
+                this.renrono__Ever_Had_Appointment_Cancelled__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Ever_Had_Appointment_Closed__c {
+            get {
+                return this.renrono__Ever_Had_Appointment_Closed__cField;
+            }
+            set {
+                this.renrono__Ever_Had_Appointment_Closed__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Ever_Had_Appointment_Closed__cSpecified {
+            get {
+                return this.renrono__Ever_Had_Appointment_Closed__cFieldSpecified;
+            }
+            set {
+                this.renrono__Ever_Had_Appointment_Closed__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Ever_Had_Appointment_Demoed__c {
+            get {
+                return this.renrono__Ever_Had_Appointment_Demoed__cField;
+            }
+            set {
+                this.renrono__Ever_Had_Appointment_Demoed__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Ever_Had_Appointment_Demoed__cSpecified {
+            get {
+                return this.renrono__Ever_Had_Appointment_Demoed__cFieldSpecified;
+            }
+            set {
+                this.renrono__Ever_Had_Appointment_Demoed__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Ever_Had_Appointment_Issued__c {
+            get {
+                return this.renrono__Ever_Had_Appointment_Issued__cField;
+            }
+            set {
+                this.renrono__Ever_Had_Appointment_Issued__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Ever_Had_Appointment_Issued__cSpecified {
+            get {
+                return this.renrono__Ever_Had_Appointment_Issued__cFieldSpecified;
+            }
+            set {
+                this.renrono__Ever_Had_Appointment_Issued__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Ever_Had_Appointment__c {
+            get {
+                return this.renrono__Ever_Had_Appointment__cField;
+            }
+            set {
+                this.renrono__Ever_Had_Appointment__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Ever_Had_Appointment__cSpecified {
+            get {
+                return this.renrono__Ever_Had_Appointment__cFieldSpecified;
+            }
+            set {
+                this.renrono__Ever_Had_Appointment__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Ever_Had_Follow_Up_Marketing_Task__c {
+            get {
+                return this.renrono__Ever_Had_Follow_Up_Marketing_Task__cField;
+            }
+            set {
+                this.renrono__Ever_Had_Follow_Up_Marketing_Task__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Ever_Had_Follow_Up_Marketing_Task__cSpecified {
+            get {
+                return this.renrono__Ever_Had_Follow_Up_Marketing_Task__cFieldSpecified;
+            }
+            set {
+                this.renrono__Ever_Had_Follow_Up_Marketing_Task__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Ever_Had_Rehash_Marketing_Task__c {
+            get {
+                return this.renrono__Ever_Had_Rehash_Marketing_Task__cField;
+            }
+            set {
+                this.renrono__Ever_Had_Rehash_Marketing_Task__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Ever_Had_Rehash_Marketing_Task__cSpecified {
+            get {
+                return this.renrono__Ever_Had_Rehash_Marketing_Task__cFieldSpecified;
+            }
+            set {
+                this.renrono__Ever_Had_Rehash_Marketing_Task__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Ever_Had_Sale_Cancelled__c {
+            get {
+                return this.renrono__Ever_Had_Sale_Cancelled__cField;
+            }
+            set {
+                this.renrono__Ever_Had_Sale_Cancelled__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Ever_Had_Sale_Cancelled__cSpecified {
+            get {
+                return this.renrono__Ever_Had_Sale_Cancelled__cFieldSpecified;
+            }
+            set {
+                this.renrono__Ever_Had_Sale_Cancelled__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Ever_Had_Sale_Final__c {
+            get {
+                return this.renrono__Ever_Had_Sale_Final__cField;
+            }
+            set {
+                this.renrono__Ever_Had_Sale_Final__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Ever_Had_Sale_Final__cSpecified {
+            get {
+                return this.renrono__Ever_Had_Sale_Final__cFieldSpecified;
+            }
+            set {
+                this.renrono__Ever_Had_Sale_Final__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Ever_Had_Sale_Net__c {
+            get {
+                return this.renrono__Ever_Had_Sale_Net__cField;
+            }
+            set {
+                this.renrono__Ever_Had_Sale_Net__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Ever_Had_Sale_Net__cSpecified {
+            get {
+                return this.renrono__Ever_Had_Sale_Net__cFieldSpecified;
+            }
+            set {
+                this.renrono__Ever_Had_Sale_Net__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Ever_Had_Sale_Working__c {
+            get {
+                return this.renrono__Ever_Had_Sale_Working__cField;
+            }
+            set {
+                this.renrono__Ever_Had_Sale_Working__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Ever_Had_Sale_Working__cSpecified {
+            get {
+                return this.renrono__Ever_Had_Sale_Working__cFieldSpecified;
+            }
+            set {
+                this.renrono__Ever_Had_Sale_Working__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Ever_Had_Sale__c {
+            get {
+                return this.renrono__Ever_Had_Sale__cField;
+            }
+            set {
+                this.renrono__Ever_Had_Sale__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Ever_Had_Sale__cSpecified {
+            get {
+                return this.renrono__Ever_Had_Sale__cFieldSpecified;
+            }
+            set {
+                this.renrono__Ever_Had_Sale__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Ever_Had_Set_Appointment_Marketing_Task__c {
+            get {
+                return this.renrono__Ever_Had_Set_Appointment_Marketing_Task__cField;
+            }
+            set {
+                this.renrono__Ever_Had_Set_Appointment_Marketing_Task__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Ever_Had_Set_Appointment_Marketing_Task__cSpecified {
+            get {
+                return this.renrono__Ever_Had_Set_Appointment_Marketing_Task__cFieldSpecified;
+            }
+            set {
+                this.renrono__Ever_Had_Set_Appointment_Marketing_Task__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Is_Newest_Lead_Source__c {
+            get {
+                return this.renrono__Is_Newest_Lead_Source__cField;
+            }
+            set {
+                this.renrono__Is_Newest_Lead_Source__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Is_Newest_Lead_Source__cSpecified {
+            get {
+                return this.renrono__Is_Newest_Lead_Source__cFieldSpecified;
+            }
+            set {
+                this.renrono__Is_Newest_Lead_Source__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Lead_Source_Components__c {
+            get {
+                return this.renrono__Lead_Source_Components__cField;
+            }
+            set {
+                this.renrono__Lead_Source_Components__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Lead_Source__c {
+            get {
+                return this.renrono__Lead_Source__cField;
+            }
+            set {
+                this.renrono__Lead_Source__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public renrono__Lead_Source__c renrono__Lead_Source__r {
+            get {
+                return this.renrono__Lead_Source__rField;
+            }
+            set {
+                this.renrono__Lead_Source__rField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Market_Segment__c {
+            get {
+                return this.renrono__Market_Segment__cField;
+            }
+            set {
+                this.renrono__Market_Segment__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Needed_Marketing_Task_Communication_Type__c {
+            get {
+                return this.renrono__Needed_Marketing_Task_Communication_Type__cField;
+            }
+            set {
+                this.renrono__Needed_Marketing_Task_Communication_Type__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> renrono__Needs_Attention__c {
+            get {
+                return this.renrono__Needs_Attention__cField;
+            }
+            set {
+                this.renrono__Needs_Attention__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Needs_Attention__cSpecified {
+            get {
+                return this.renrono__Needs_Attention__cFieldSpecified;
+            }
+            set {
+                this.renrono__Needs_Attention__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Needs_Marketing_Task__c {
+            get {
+                return this.renrono__Needs_Marketing_Task__cField;
+            }
+            set {
+                this.renrono__Needs_Marketing_Task__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Needs_Marketing_Task__cSpecified {
+            get {
+                return this.renrono__Needs_Marketing_Task__cFieldSpecified;
+            }
+            set {
+                this.renrono__Needs_Marketing_Task__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Not_Qualified__c {
+            get {
+                return this.renrono__Not_Qualified__cField;
+            }
+            set {
+                this.renrono__Not_Qualified__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Not_Qualified__cSpecified {
+            get {
+                return this.renrono__Not_Qualified__cFieldSpecified;
+            }
+            set {
+                this.renrono__Not_Qualified__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Phones_Not_On_DNC_or_Have_a_Waiver__c {
+            get {
+                return this.renrono__Phones_Not_On_DNC_or_Have_a_Waiver__cField;
+            }
+            set {
+                this.renrono__Phones_Not_On_DNC_or_Have_a_Waiver__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Phones_Not_On_DNC_or_Have_a_Waiver__cSpecified {
+            get {
+                return this.renrono__Phones_Not_On_DNC_or_Have_a_Waiver__cFieldSpecified;
+            }
+            set {
+                this.renrono__Phones_Not_On_DNC_or_Have_a_Waiver__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Phones_On_DNC_without_Waiver__c {
+            get {
+                return this.renrono__Phones_On_DNC_without_Waiver__cField;
+            }
+            set {
+                this.renrono__Phones_On_DNC_without_Waiver__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Phones_On_DNC_without_Waiver__cSpecified {
+            get {
+                return this.renrono__Phones_On_DNC_without_Waiver__cFieldSpecified;
+            }
+            set {
+                this.renrono__Phones_On_DNC_without_Waiver__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Prospect__c {
+            get {
+                return this.renrono__Prospect__cField;
+            }
+            set {
+                this.renrono__Prospect__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public renrono__Prospect__c renrono__Prospect__r {
+            get {
+                return this.renrono__Prospect__rField;
+            }
+            set {
+                this.renrono__Prospect__rField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Source_Name__c {
+            get {
+                return this.renrono__Source_Name__cField;
+            }
+            set {
+                this.renrono__Source_Name__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", IsNullable=true)]
+        public System.Nullable<System.DateTime> renrono__Source_Retirement_Date__c {
+            get {
+                return this.renrono__Source_Retirement_Date__cField;
+            }
+            set {
+                this.renrono__Source_Retirement_Date__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Source_Retirement_Date__cSpecified {
+            get {
+                return this.renrono__Source_Retirement_Date__cFieldSpecified;
+            }
+            set {
+                this.renrono__Source_Retirement_Date__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Source_Type__c {
+            get {
+                return this.renrono__Source_Type__cField;
+            }
+            set {
+                this.renrono__Source_Type__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Source__c {
+            get {
+                return this.renrono__Source__cField;
+            }
+            set {
+                this.renrono__Source__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public renrono__Marketing_Source__c renrono__Source__r {
+            get {
+                return this.renrono__Source__rField;
+            }
+            set {
+                this.renrono__Source__rField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Taken_By__c {
+            get {
+                return this.renrono__Taken_By__cField;
+            }
+            set {
+                this.renrono__Taken_By__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", IsNullable=true)]
+        public System.Nullable<System.DateTime> renrono__Taken_On__c {
+            get {
+                return this.renrono__Taken_On__cField;
+            }
+            set {
+                this.renrono__Taken_On__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Taken_On__cSpecified {
+            get {
+                return this.renrono__Taken_On__cFieldSpecified;
+            }
+            set {
+                this.renrono__Taken_On__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Appointments_Assigned_Confirmed__c {
+            get {
+                return this.renrono__Total_Appointments_Assigned_Confirmed__cField;
+            }
+            set {
+                this.renrono__Total_Appointments_Assigned_Confirmed__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Appointments_Assigned_Confirmed__cSpecified {
+            get {
+                return this.renrono__Total_Appointments_Assigned_Confirmed__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Appointments_Assigned_Confirmed__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Appointments_Cancelled__c {
+            get {
+                return this.renrono__Total_Appointments_Cancelled__cField;
+            }
+            set {
+                this.renrono__Total_Appointments_Cancelled__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Appointments_Cancelled__cSpecified {
+            get {
+                return this.renrono__Total_Appointments_Cancelled__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Appointments_Cancelled__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Appointments_Closed__c {
+            get {
+                return this.renrono__Total_Appointments_Closed__cField;
+            }
+            set {
+                this.renrono__Total_Appointments_Closed__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Appointments_Closed__cSpecified {
+            get {
+                return this.renrono__Total_Appointments_Closed__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Appointments_Closed__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Appointments_Components_Cancelled__c {
+            get {
+                return this.renrono__Total_Appointments_Components_Cancelled__cField;
+            }
+            set {
+                this.renrono__Total_Appointments_Components_Cancelled__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Appointments_Components_Cancelled__cSpecified {
+            get {
+                return this.renrono__Total_Appointments_Components_Cancelled__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Appointments_Components_Cancelled__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Appointments_Components_Closed__c {
+            get {
+                return this.renrono__Total_Appointments_Components_Closed__cField;
+            }
+            set {
+                this.renrono__Total_Appointments_Components_Closed__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Appointments_Components_Closed__cSpecified {
+            get {
+                return this.renrono__Total_Appointments_Components_Closed__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Appointments_Components_Closed__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Appointments_Components_Demoed__c {
+            get {
+                return this.renrono__Total_Appointments_Components_Demoed__cField;
+            }
+            set {
+                this.renrono__Total_Appointments_Components_Demoed__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Appointments_Components_Demoed__cSpecified {
+            get {
+                return this.renrono__Total_Appointments_Components_Demoed__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Appointments_Components_Demoed__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Appointments_Components_Issued__c {
+            get {
+                return this.renrono__Total_Appointments_Components_Issued__cField;
+            }
+            set {
+                this.renrono__Total_Appointments_Components_Issued__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Appointments_Components_Issued__cSpecified {
+            get {
+                return this.renrono__Total_Appointments_Components_Issued__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Appointments_Components_Issued__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Appointments_Components__c {
+            get {
+                return this.renrono__Total_Appointments_Components__cField;
+            }
+            set {
+                this.renrono__Total_Appointments_Components__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Appointments_Components__cSpecified {
+            get {
+                return this.renrono__Total_Appointments_Components__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Appointments_Components__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Appointments_Demoed__c {
+            get {
+                return this.renrono__Total_Appointments_Demoed__cField;
+            }
+            set {
+                this.renrono__Total_Appointments_Demoed__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Appointments_Demoed__cSpecified {
+            get {
+                return this.renrono__Total_Appointments_Demoed__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Appointments_Demoed__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Appointments_Issued__c {
+            get {
+                return this.renrono__Total_Appointments_Issued__cField;
+            }
+            set {
+                this.renrono__Total_Appointments_Issued__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Appointments_Issued__cSpecified {
+            get {
+                return this.renrono__Total_Appointments_Issued__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Appointments_Issued__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Appointments_Resulted__c {
+            get {
+                return this.renrono__Total_Appointments_Resulted__cField;
+            }
+            set {
+                this.renrono__Total_Appointments_Resulted__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Appointments_Resulted__cSpecified {
+            get {
+                return this.renrono__Total_Appointments_Resulted__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Appointments_Resulted__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Appointments__c {
+            get {
+                return this.renrono__Total_Appointments__cField;
+            }
+            set {
+                this.renrono__Total_Appointments__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Appointments__cSpecified {
+            get {
+                return this.renrono__Total_Appointments__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Appointments__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Appointments_with_a_Net_Sale__c {
+            get {
+                return this.renrono__Total_Appointments_with_a_Net_Sale__cField;
+            }
+            set {
+                this.renrono__Total_Appointments_with_a_Net_Sale__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Appointments_with_a_Net_Sale__cSpecified {
+            get {
+                return this.renrono__Total_Appointments_with_a_Net_Sale__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Appointments_with_a_Net_Sale__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Follow_Up_Marketing_Tasks__c {
+            get {
+                return this.renrono__Total_Follow_Up_Marketing_Tasks__cField;
+            }
+            set {
+                this.renrono__Total_Follow_Up_Marketing_Tasks__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Follow_Up_Marketing_Tasks__cSpecified {
+            get {
+                return this.renrono__Total_Follow_Up_Marketing_Tasks__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Follow_Up_Marketing_Tasks__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Marketing_Tasks__c {
+            get {
+                return this.renrono__Total_Marketing_Tasks__cField;
+            }
+            set {
+                this.renrono__Total_Marketing_Tasks__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Marketing_Tasks__cSpecified {
+            get {
+                return this.renrono__Total_Marketing_Tasks__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Marketing_Tasks__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Rehash_Marketing_Tasks__c {
+            get {
+                return this.renrono__Total_Rehash_Marketing_Tasks__cField;
+            }
+            set {
+                this.renrono__Total_Rehash_Marketing_Tasks__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Rehash_Marketing_Tasks__cSpecified {
+            get {
+                return this.renrono__Total_Rehash_Marketing_Tasks__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Rehash_Marketing_Tasks__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Sale_Amount_Cancelled__c {
+            get {
+                return this.renrono__Total_Sale_Amount_Cancelled__cField;
+            }
+            set {
+                this.renrono__Total_Sale_Amount_Cancelled__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Sale_Amount_Cancelled__cSpecified {
+            get {
+                return this.renrono__Total_Sale_Amount_Cancelled__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Sale_Amount_Cancelled__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Sale_Amount_Closed__c {
+            get {
+                return this.renrono__Total_Sale_Amount_Closed__cField;
+            }
+            set {
+                this.renrono__Total_Sale_Amount_Closed__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Sale_Amount_Closed__cSpecified {
+            get {
+                return this.renrono__Total_Sale_Amount_Closed__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Sale_Amount_Closed__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Sale_Amount_Declined_Rescinded__c {
+            get {
+                return this.renrono__Total_Sale_Amount_Declined_Rescinded__cField;
+            }
+            set {
+                this.renrono__Total_Sale_Amount_Declined_Rescinded__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Sale_Amount_Declined_Rescinded__cSpecified {
+            get {
+                return this.renrono__Total_Sale_Amount_Declined_Rescinded__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Sale_Amount_Declined_Rescinded__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Sale_Amount_Declined__c {
+            get {
+                return this.renrono__Total_Sale_Amount_Declined__cField;
+            }
+            set {
+                this.renrono__Total_Sale_Amount_Declined__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Sale_Amount_Declined__cSpecified {
+            get {
+                return this.renrono__Total_Sale_Amount_Declined__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Sale_Amount_Declined__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Sale_Amount_Final__c {
+            get {
+                return this.renrono__Total_Sale_Amount_Final__cField;
+            }
+            set {
+                this.renrono__Total_Sale_Amount_Final__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Sale_Amount_Final__cSpecified {
+            get {
+                return this.renrono__Total_Sale_Amount_Final__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Sale_Amount_Final__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Sale_Amount_Mgmt_Declined__c {
+            get {
+                return this.renrono__Total_Sale_Amount_Mgmt_Declined__cField;
+            }
+            set {
+                this.renrono__Total_Sale_Amount_Mgmt_Declined__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Sale_Amount_Mgmt_Declined__cSpecified {
+            get {
+                return this.renrono__Total_Sale_Amount_Mgmt_Declined__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Sale_Amount_Mgmt_Declined__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Sale_Amount_Net__c {
+            get {
+                return this.renrono__Total_Sale_Amount_Net__cField;
+            }
+            set {
+                this.renrono__Total_Sale_Amount_Net__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Sale_Amount_Net__cSpecified {
+            get {
+                return this.renrono__Total_Sale_Amount_Net__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Sale_Amount_Net__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Sale_Amount_Rescission__c {
+            get {
+                return this.renrono__Total_Sale_Amount_Rescission__cField;
+            }
+            set {
+                this.renrono__Total_Sale_Amount_Rescission__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Sale_Amount_Rescission__cSpecified {
+            get {
+                return this.renrono__Total_Sale_Amount_Rescission__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Sale_Amount_Rescission__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Sale_Amount_Working__c {
+            get {
+                return this.renrono__Total_Sale_Amount_Working__cField;
+            }
+            set {
+                this.renrono__Total_Sale_Amount_Working__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Sale_Amount_Working__cSpecified {
+            get {
+                return this.renrono__Total_Sale_Amount_Working__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Sale_Amount_Working__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Sales_Cancelled__c {
+            get {
+                return this.renrono__Total_Sales_Cancelled__cField;
+            }
+            set {
+                this.renrono__Total_Sales_Cancelled__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Sales_Cancelled__cSpecified {
+            get {
+                return this.renrono__Total_Sales_Cancelled__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Sales_Cancelled__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Sales_Declined_Rescinded__c {
+            get {
+                return this.renrono__Total_Sales_Declined_Rescinded__cField;
+            }
+            set {
+                this.renrono__Total_Sales_Declined_Rescinded__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Sales_Declined_Rescinded__cSpecified {
+            get {
+                return this.renrono__Total_Sales_Declined_Rescinded__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Sales_Declined_Rescinded__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Sales_Declined__c {
+            get {
+                return this.renrono__Total_Sales_Declined__cField;
+            }
+            set {
+                this.renrono__Total_Sales_Declined__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Sales_Declined__cSpecified {
+            get {
+                return this.renrono__Total_Sales_Declined__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Sales_Declined__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Sales_Final__c {
+            get {
+                return this.renrono__Total_Sales_Final__cField;
+            }
+            set {
+                this.renrono__Total_Sales_Final__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Sales_Final__cSpecified {
+            get {
+                return this.renrono__Total_Sales_Final__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Sales_Final__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Sales_Mgmt_Declined__c {
+            get {
+                return this.renrono__Total_Sales_Mgmt_Declined__cField;
+            }
+            set {
+                this.renrono__Total_Sales_Mgmt_Declined__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Sales_Mgmt_Declined__cSpecified {
+            get {
+                return this.renrono__Total_Sales_Mgmt_Declined__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Sales_Mgmt_Declined__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Sales_Net__c {
+            get {
+                return this.renrono__Total_Sales_Net__cField;
+            }
+            set {
+                this.renrono__Total_Sales_Net__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Sales_Net__cSpecified {
+            get {
+                return this.renrono__Total_Sales_Net__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Sales_Net__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Sales_Rescission__c {
+            get {
+                return this.renrono__Total_Sales_Rescission__cField;
+            }
+            set {
+                this.renrono__Total_Sales_Rescission__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Sales_Rescission__cSpecified {
+            get {
+                return this.renrono__Total_Sales_Rescission__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Sales_Rescission__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Sales_Working__c {
+            get {
+                return this.renrono__Total_Sales_Working__cField;
+            }
+            set {
+                this.renrono__Total_Sales_Working__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Sales_Working__cSpecified {
+            get {
+                return this.renrono__Total_Sales_Working__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Sales_Working__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Sales__c {
+            get {
+                return this.renrono__Total_Sales__cField;
+            }
+            set {
+                this.renrono__Total_Sales__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Sales__cSpecified {
+            get {
+                return this.renrono__Total_Sales__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Sales__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total_Set_Appointment_Marketing_Tasks__c {
+            get {
+                return this.renrono__Total_Set_Appointment_Marketing_Tasks__cField;
+            }
+            set {
+                this.renrono__Total_Set_Appointment_Marketing_Tasks__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total_Set_Appointment_Marketing_Tasks__cSpecified {
+            get {
+                return this.renrono__Total_Set_Appointment_Marketing_Tasks__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total_Set_Appointment_Marketing_Tasks__cFieldSpecified = value;
+            }
+        }
+    }
+}

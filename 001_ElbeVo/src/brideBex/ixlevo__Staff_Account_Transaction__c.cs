@@ -1,0 +1,792 @@
+namespace ElbeVo.brideBex {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
+    public partial class ixlevo__Staff_Account_Transaction__c : sObject {
+        
+        private QueryResult activityHistoriesField;
+        
+        private QueryResult approvalSubmissionsField;
+        
+        private QueryResult approvalWorkItemsField;
+        
+        private QueryResult attachedContentDocumentsField;
+        
+        private QueryResult attachmentsField;
+        
+        private QueryResult combinedAttachmentsField;
+        
+        private PartnerNetworkConnection connectionReceivedField;
+        
+        private string connectionReceivedIdField;
+        
+        private PartnerNetworkConnection connectionSentField;
+        
+        private string connectionSentIdField;
+        
+        private QueryResult contactRequestsField;
+        
+        private QueryResult contentDocumentLinksField;
+        
+        private User createdByField;
+        
+        private string createdByIdField;
+        
+        private System.Nullable<System.DateTime> createdDateField;
+        
+        private bool createdDateFieldSpecified;
+        
+        private QueryResult duplicateRecordItemsField;
+        
+        private QueryResult emailsField;
+        
+        private QueryResult eventsField;
+        
+        private QueryResult feedSubscriptionsForEntityField;
+        
+        private QueryResult flowOrchestrationWorkItemsField;
+        
+        private QueryResult historiesField;
+        
+        private System.Nullable<bool> isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private System.Nullable<System.DateTime> lastActivityDateField;
+        
+        private bool lastActivityDateFieldSpecified;
+        
+        private User lastModifiedByField;
+        
+        private string lastModifiedByIdField;
+        
+        private System.Nullable<System.DateTime> lastModifiedDateField;
+        
+        private bool lastModifiedDateFieldSpecified;
+        
+        private QueryResult lookedUpFromActivitiesField;
+        
+        private string nameField;
+        
+        private QueryResult notesField;
+        
+        private QueryResult notesAndAttachmentsField;
+        
+        private QueryResult openActivitiesField;
+        
+        private QueryResult processInstancesField;
+        
+        private QueryResult processStepsField;
+        
+        private QueryResult recordActionHistoriesField;
+        
+        private QueryResult recordActionsField;
+        
+        private QueryResult recordAssociatedGroupsField;
+        
+        private System.Nullable<System.DateTime> systemModstampField;
+        
+        private bool systemModstampFieldSpecified;
+        
+        private QueryResult tasksField;
+        
+        private QueryResult topicAssignmentsField;
+        
+        private UserRecordAccess userRecordAccessField;
+        
+        private System.Nullable<double> ixlevo__Amount__cField;
+        
+        private bool ixlevo__Amount__cFieldSpecified;
+        
+        private QueryResult ixlevo__Appointments1__rField;
+        
+        private QueryResult ixlevo__Appointments__rField;
+        
+        private QueryResult ixlevo__Commission_Adjustments__rField;
+        
+        private string ixlevo__Hours_and_Wages__cField;
+        
+        private ixlevo__Hours_and_Wages__c ixlevo__Hours_and_Wages__rField;
+        
+        private QueryResult ixlevo__Lead_Sources__rField;
+        
+        private string ixlevo__Memo__cField;
+        
+        private string ixlevo__Quickbooks_ID__cField;
+        
+        private System.Nullable<double> ixlevo__Real_Amount__cField;
+        
+        private bool ixlevo__Real_Amount__cFieldSpecified;
+        
+        private string ixlevo__Related_to_Sale__cField;
+        
+        private renrono__Sale__c ixlevo__Related_to_Sale__rField;
+        
+        private string ixlevo__Staff__cField;
+        
+        private renrono__Staff__c ixlevo__Staff__rField;
+        
+        private string ixlevo__TimeSheet__cField;
+        
+        private ixlevo__Timesheet__c ixlevo__TimeSheet__rField;
+        
+        private string ixlevo__Type_Details__cField;
+        
+        private string ixlevo__Type__cField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ActivityHistories {
+            get {
+                return this.activityHistoriesField;
+            }
+            set {
+                this.activityHistoriesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ApprovalSubmissions {
+            get {
+                return this.approvalSubmissionsField;
+            }
+            set {
+                this.approvalSubmissionsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ApprovalWorkItems {
+            get {
+                return this.approvalWorkItemsField;
+            }
+            set {
+                this.approvalWorkItemsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult AttachedContentDocuments {
+            get {
+                return this.attachedContentDocumentsField;
+            }
+            set {
+                this.attachedContentDocumentsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult Attachments {
+            get {
+                return this.attachmentsField;
+            }
+            set {
+                this.attachmentsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult CombinedAttachments {
+            get {
+                return this.combinedAttachmentsField;
+            }
+            set {
+                this.combinedAttachmentsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public PartnerNetworkConnection ConnectionReceived {
+            get {
+                return this.connectionReceivedField;
+            }
+            set {
+                this.connectionReceivedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ConnectionReceivedId {
+            get {
+                return this.connectionReceivedIdField;
+            }
+            set {
+                this.connectionReceivedIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public PartnerNetworkConnection ConnectionSent {
+            get {
+                return this.connectionSentField;
+            }
+            set {
+                this.connectionSentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ConnectionSentId {
+            get {
+                return this.connectionSentIdField;
+            }
+            set {
+                this.connectionSentIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ContactRequests {
+            get {
+                return this.contactRequestsField;
+            }
+            set {
+                this.contactRequestsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ContentDocumentLinks {
+            get {
+                return this.contentDocumentLinksField;
+            }
+            set {
+                this.contentDocumentLinksField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User CreatedBy {
+            get {
+                return this.createdByField;
+            }
+            set {
+                this.createdByField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string CreatedById {
+            get {
+                return this.createdByIdField;
+            }
+            set {
+                this.createdByIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> CreatedDate {
+            get {
+                return this.createdDateField;
+            }
+            set {
+                this.createdDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreatedDateSpecified {
+            get {
+                return this.createdDateFieldSpecified;
+            }
+            set {
+                this.createdDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult DuplicateRecordItems {
+            get {
+                return this.duplicateRecordItemsField;
+            }
+            set {
+                this.duplicateRecordItemsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult Emails {
+            get {
+                return this.emailsField;
+            }
+            set {
+                this.emailsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult Events {
+            get {
+                return this.eventsField;
+            }
+            set {
+                this.eventsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult FeedSubscriptionsForEntity {
+            get {
+                return this.feedSubscriptionsForEntityField;
+            }
+            set {
+                this.feedSubscriptionsForEntityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult FlowOrchestrationWorkItems {
+            get {
+                return this.flowOrchestrationWorkItemsField;
+            }
+            set {
+                this.flowOrchestrationWorkItemsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult Histories {
+            get {
+                return this.historiesField;
+            }
+            set {
+                this.historiesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> IsDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", IsNullable=true)]
+        public System.Nullable<System.DateTime> LastActivityDate {
+            get {
+                return this.lastActivityDateField;
+            }
+            set {
+                this.lastActivityDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastActivityDateSpecified {
+            get {
+                return this.lastActivityDateFieldSpecified;
+            }
+            set {
+                this.lastActivityDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User LastModifiedBy {
+            get {
+                return this.lastModifiedByField;
+            }
+            set {
+                this.lastModifiedByField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string LastModifiedById {
+            get {
+                return this.lastModifiedByIdField;
+            }
+            set {
+                this.lastModifiedByIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> LastModifiedDate {
+            get {
+                return this.lastModifiedDateField;
+            }
+            set {
+                this.lastModifiedDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastModifiedDateSpecified {
+            get {
+                return this.lastModifiedDateFieldSpecified;
+            }
+            set {
+                this.lastModifiedDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult LookedUpFromActivities {
+            get {
+                return this.lookedUpFromActivitiesField;
+            }
+            set {
+                this.lookedUpFromActivitiesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult Notes {
+            get {
+                return this.notesField;
+            }
+            set {
+                this.notesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult NotesAndAttachments {
+            get {
+                return this.notesAndAttachmentsField;
+            }
+            set {
+                this.notesAndAttachmentsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult OpenActivities {
+            get {
+                return this.openActivitiesField;
+            }
+            set {
+                this.openActivitiesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ProcessInstances {
+            get {
+                return this.processInstancesField;
+            }
+            set {
+                this.processInstancesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ProcessSteps {
+            get {
+                return this.processStepsField;
+            }
+            set {
+                this.processStepsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult RecordActionHistories {
+            get {
+                return this.recordActionHistoriesField;
+            }
+            set {
+                this.recordActionHistoriesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult RecordActions {
+            get {
+                return this.recordActionsField;
+            }
+            set {
+                this.recordActionsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult RecordAssociatedGroups {
+            get {
+                return this.recordAssociatedGroupsField;
+            }
+            set {
+                this.recordAssociatedGroupsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> SystemModstamp {
+            get {
+                return this.systemModstampField;
+            }
+            set {
+                this.systemModstampField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SystemModstampSpecified {
+            get {
+                return this.systemModstampFieldSpecified;
+            }
+            set {
+                this.systemModstampFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult Tasks {
+            get {
+                return this.tasksField;
+            }
+            set {
+                this.tasksField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult TopicAssignments {
+            get {
+                return this.topicAssignmentsField;
+            }
+            set {
+                this.topicAssignmentsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public UserRecordAccess UserRecordAccess {
+            get {
+                return this.userRecordAccessField;
+            }
+            set {
+                this.userRecordAccessField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> ixlevo__Amount__c {
+            get {
+                return this.ixlevo__Amount__cField;
+            }
+            set {
+                this.ixlevo__Amount__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ixlevo__Amount__cSpecified {
+            get {
+                return this.ixlevo__Amount__cFieldSpecified;
+            }
+            set {
+                this.ixlevo__Amount__cFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ixlevo__Appointments1__r {
+            get {
+                return this.ixlevo__Appointments1__rField;
+            }
+            set {
+                this.ixlevo__Appointments1__rField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ixlevo__Appointments__r {
+            get {
+                return this.ixlevo__Appointments__rField;
+            }
+            set {
+                this.ixlevo__Appointments__rField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ixlevo__Commission_Adjustments__r {
+            get {
+                return this.ixlevo__Commission_Adjustments__rField;
+            }
+            set {
+                this.ixlevo__Commission_Adjustments__rField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ixlevo__Hours_and_Wages__c {
+            get {
+                return this.ixlevo__Hours_and_Wages__cField;
+            }
+            set {
+                this.ixlevo__Hours_and_Wages__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public ixlevo__Hours_and_Wages__c ixlevo__Hours_and_Wages__r {
+            get {
+                return this.ixlevo__Hours_and_Wages__rField;
+            }
+            set {
+                this.ixlevo__Hours_and_Wages__rField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ixlevo__Lead_Sources__r {
+            get {
+                return this.ixlevo__Lead_Sources__rField;
+            }
+            set {
+                this.ixlevo__Lead_Sources__rField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ixlevo__Memo__c {
+            get {
+                return this.ixlevo__Memo__cField;
+            }
+            set {
+                this.ixlevo__Memo__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ixlevo__Quickbooks_ID__c {
+            get {
+                return this.ixlevo__Quickbooks_ID__cField;
+            }
+            set {
+                this.ixlevo__Quickbooks_ID__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> ixlevo__Real_Amount__c {
+            get {
+                return this.ixlevo__Real_Amount__cField;
+            }
+            set {
+                this.ixlevo__Real_Amount__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ixlevo__Real_Amount__cSpecified {
+            get {
+                return this.ixlevo__Real_Amount__cFieldSpecified;
+            }
+            set {
+                this.ixlevo__Real_Amount__cFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ixlevo__Related_to_Sale__c {
+            get {
+                return this.ixlevo__Related_to_Sale__cField;
+            }
+            set {
+                this.ixlevo__Related_to_Sale__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public renrono__Sale__c ixlevo__Related_to_Sale__r {
+            get {
+                return this.ixlevo__Related_to_Sale__rField;
+            }
+            set {
+                this.ixlevo__Related_to_Sale__rField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ixlevo__Staff__c {
+            get {
+                return this.ixlevo__Staff__cField;
+            }
+            set {
+                this.ixlevo__Staff__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public renrono__Staff__c ixlevo__Staff__r {
+            get {
+                return this.ixlevo__Staff__rField;
+            }
+            set {
+                this.ixlevo__Staff__rField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ixlevo__TimeSheet__c {
+            get {
+                return this.ixlevo__TimeSheet__cField;
+            }
+            set {
+                this.ixlevo__TimeSheet__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public ixlevo__Timesheet__c ixlevo__TimeSheet__r {
+            get {
+                return this.ixlevo__TimeSheet__rField;
+            }
+            set {
+                this.ixlevo__TimeSheet__rField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ixlevo__Type_Details__c {
+            get {
+                return this.ixlevo__Type_Details__cField;
+            }
+            set {
+                this.ixlevo__Type_Details__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ixlevo__Type__c {
+            get {
+                return this.ixlevo__Type__cField;
+            }
+            set {
+                this.ixlevo__Type__cField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,1274 @@
+namespace ElbeVo.brideBex {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class renrono__Purchase_Order__c : sObject {
+        
+        private QueryResult activityHistoriesField;
+        
+        private QueryResult approvalSubmissionsField;
+        
+        private QueryResult approvalWorkItemsField;
+        
+        private QueryResult attachedContentDocumentsField;
+        
+        private QueryResult attachmentsField;
+        
+        private QueryResult combinedAttachmentsField;
+        
+        private PartnerNetworkConnection connectionReceivedField;
+        
+        private string connectionReceivedIdField;
+        
+        private PartnerNetworkConnection connectionSentField;
+        
+        private string connectionSentIdField;
+        
+        private QueryResult contactRequestsField;
+        
+        private QueryResult contentDocumentLinksField;
+        
+        private User createdByField;
+        
+        private string createdByIdField;
+        
+        private System.Nullable<System.DateTime> createdDateField;
+        
+        private bool createdDateFieldSpecified;
+        
+        private QueryResult duplicateRecordItemsField;
+        
+        private QueryResult emailsField;
+        
+        private QueryResult eventsField;
+        
+        private QueryResult feedSubscriptionsForEntityField;
+        
+        private QueryResult flowOrchestrationWorkItemsField;
+        
+        private QueryResult historiesField;
+        
+        private System.Nullable<bool> isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private System.Nullable<System.DateTime> lastActivityDateField;
+        
+        private bool lastActivityDateFieldSpecified;
+        
+        private User lastModifiedByField;
+        
+        private string lastModifiedByIdField;
+        
+        private System.Nullable<System.DateTime> lastModifiedDateField;
+        
+        private bool lastModifiedDateFieldSpecified;
+        
+        private System.Nullable<System.DateTime> lastReferencedDateField;
+        
+        private bool lastReferencedDateFieldSpecified;
+        
+        private System.Nullable<System.DateTime> lastViewedDateField;
+        
+        private bool lastViewedDateFieldSpecified;
+        
+        private QueryResult lookedUpFromActivitiesField;
+        
+        private string nameField;
+        
+        private QueryResult notesField;
+        
+        private QueryResult notesAndAttachmentsField;
+        
+        private QueryResult openActivitiesField;
+        
+        private sObject ownerField;
+        
+        private string ownerIdField;
+        
+        private QueryResult processInstancesField;
+        
+        private QueryResult processStepsField;
+        
+        private QueryResult recordActionHistoriesField;
+        
+        private QueryResult recordActionsField;
+        
+        private QueryResult recordAssociatedGroupsField;
+        
+        private System.Nullable<System.DateTime> systemModstampField;
+        
+        private bool systemModstampFieldSpecified;
+        
+        private QueryResult tasksField;
+        
+        private QueryResult topicAssignmentsField;
+        
+        private UserRecordAccess userRecordAccessField;
+        
+        private string renrono__BillingAddress__cField;
+        
+        private string renrono__BillingCity__cField;
+        
+        private string renrono__BillingCountry__cField;
+        
+        private string renrono__BillingName__cField;
+        
+        private string renrono__BillingPostalCode__cField;
+        
+        private string renrono__BillingState__cField;
+        
+        private string renrono__BillingStreet__cField;
+        
+        private System.Nullable<double> renrono__Calculated_Total__cField;
+        
+        private bool renrono__Calculated_Total__cFieldSpecified;
+        
+        private string renrono__Data_Migration_ID__cField;
+        
+        private string renrono__Description__cField;
+        
+        private System.Nullable<double> renrono__Discounts__cField;
+        
+        private bool renrono__Discounts__cFieldSpecified;
+        
+        private string renrono__Legacy_ID__cField;
+        
+        private string renrono__Market_Segment__cField;
+        
+        private string renrono__Notes__cField;
+        
+        private QueryResult renrono__Order_List_Items__rField;
+        
+        private System.Nullable<System.DateTime> renrono__Placed__cField;
+        
+        private bool renrono__Placed__cFieldSpecified;
+        
+        private string renrono__Pricebook__cField;
+        
+        private renrono__Pricebook__c renrono__Pricebook__rField;
+        
+        private string renrono__Product__cField;
+        
+        private renrono__Product__c renrono__Product__rField;
+        
+        private string renrono__Project_Cost__cField;
+        
+        private renrono__Project_Cost__c renrono__Project_Cost__rField;
+        
+        private string renrono__Project__cField;
+        
+        private renrono__Project__c renrono__Project__rField;
+        
+        private string renrono__ShippingAddress__cField;
+        
+        private string renrono__ShippingCity__cField;
+        
+        private string renrono__ShippingCountry__cField;
+        
+        private string renrono__ShippingName__cField;
+        
+        private string renrono__ShippingPostalCode__cField;
+        
+        private string renrono__ShippingState__cField;
+        
+        private string renrono__ShippingStreet__cField;
+        
+        private System.Nullable<double> renrono__Shipping_Cost__cField;
+        
+        private bool renrono__Shipping_Cost__cFieldSpecified;
+        
+        private string renrono__Status__cField;
+        
+        private System.Nullable<double> renrono__Tax__cField;
+        
+        private bool renrono__Tax__cFieldSpecified;
+        
+        private QueryResult renrono__TestObjects__rField;
+        
+        private System.Nullable<double> renrono__Total__cField;
+        
+        private bool renrono__Total__cFieldSpecified;
+        
+        private string renrono__User__cField;
+        
+        private User renrono__User__rField;
+        
+        private string renrono__Vendor__cField;
+        
+        private Account renrono__Vendor__rField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ActivityHistories {
+            get {
+                return this.activityHistoriesField;
+            }
+            set {
+                this.activityHistoriesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ApprovalSubmissions {
+            get {
+                return this.approvalSubmissionsField;
+            }
+            set {
+                this.approvalSubmissionsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ApprovalWorkItems {
+            get {
+                return this.approvalWorkItemsField;
+            }
+            set {
+                this.approvalWorkItemsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult AttachedContentDocuments {
+            get {
+                return this.attachedContentDocumentsField;
+            }
+            set {
+                this.attachedContentDocumentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult Attachments {
+            get {
+                return this.attachmentsField;
+            }
+            set {
+                this.attachmentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult CombinedAttachments {
+            get {
+                return this.combinedAttachmentsField;
+            }
+            set {
+                this.combinedAttachmentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public PartnerNetworkConnection ConnectionReceived {
+            get {
+                return this.connectionReceivedField;
+            }
+            set {
+                this.connectionReceivedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ConnectionReceivedId {
+            get {
+                return this.connectionReceivedIdField;
+            }
+            set {
+                this.connectionReceivedIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public PartnerNetworkConnection ConnectionSent {
+            get {
+                return this.connectionSentField;
+            }
+            set {
+                this.connectionSentField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ConnectionSentId {
+            get {
+                return this.connectionSentIdField;
+            }
+            set {
+                this.connectionSentIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ContactRequests {
+            get {
+                return this.contactRequestsField;
+            }
+            set {
+                this.contactRequestsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ContentDocumentLinks {
+            get {
+                return this.contentDocumentLinksField;
+            }
+            set {
+                this.contentDocumentLinksField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User CreatedBy {
+            get {
+                return this.createdByField;
+            }
+            set {
+                this.createdByField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string CreatedById {
+            get {
+                return this.createdByIdField;
+            }
+            set {
+                this.createdByIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> CreatedDate {
+            get {
+                return this.createdDateField;
+            }
+            set {
+                this.createdDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreatedDateSpecified {
+            get {
+                return this.createdDateFieldSpecified;
+            }
+            set {
+                this.createdDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult DuplicateRecordItems {
+            get {
+                return this.duplicateRecordItemsField;
+            }
+            set {
+                this.duplicateRecordItemsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult Emails {
+            get {
+                return this.emailsField;
+            }
+            set {
+                this.emailsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult Events {
+            get {
+                return this.eventsField;
+            }
+            set {
+                this.eventsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult FeedSubscriptionsForEntity {
+            get {
+                return this.feedSubscriptionsForEntityField;
+            }
+            set {
+                this.feedSubscriptionsForEntityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult FlowOrchestrationWorkItems {
+            get {
+                return this.flowOrchestrationWorkItemsField;
+            }
+            set {
+                this.flowOrchestrationWorkItemsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult Histories {
+            get {
+                return this.historiesField;
+            }
+            set {
+                this.historiesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> IsDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", IsNullable=true)]
+        public System.Nullable<System.DateTime> LastActivityDate {
+            get {
+                return this.lastActivityDateField;
+            }
+            set {
+                this.lastActivityDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastActivityDateSpecified {
+            get {
+                return this.lastActivityDateFieldSpecified;
+            }
+            set {
+                this.lastActivityDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User LastModifiedBy {
+            get {
+                return this.lastModifiedByField;
+            }
+            set {
+                this.lastModifiedByField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string LastModifiedById {
+            get {
+                return this.lastModifiedByIdField;
+            }
+            set {
+                this.lastModifiedByIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> LastModifiedDate {
+            get {
+                return this.lastModifiedDateField;
+            }
+            set {
+                this.lastModifiedDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastModifiedDateSpecified {
+            get {
+                return this.lastModifiedDateFieldSpecified;
+            }
+            set {
+                this.lastModifiedDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> LastReferencedDate {
+            get {
+                return this.lastReferencedDateField;
+            }
+            set {
+                this.lastReferencedDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastReferencedDateSpecified {
+            get {
+                return this.lastReferencedDateFieldSpecified;
+            }
+            set {
+                this.lastReferencedDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> LastViewedDate {
+            get {
+                return this.lastViewedDateField;
+            }
+            set {
+                this.lastViewedDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastViewedDateSpecified {
+            get {
+                return this.lastViewedDateFieldSpecified;
+            }
+            set {
+                this.lastViewedDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult LookedUpFromActivities {
+            get {
+                return this.lookedUpFromActivitiesField;
+            }
+            set {
+                this.lookedUpFromActivitiesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult Notes {
+            get {
+                return this.notesField;
+            }
+            set {
+                this.notesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult NotesAndAttachments {
+            get {
+                return this.notesAndAttachmentsField;
+            }
+            set {
+                this.notesAndAttachmentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult OpenActivities {
+            get {
+                return this.openActivitiesField;
+            }
+            set {
+                this.openActivitiesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public sObject Owner {
+            get {
+                return this.ownerField;
+            }
+            set {
+                this.ownerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string OwnerId {
+            get {
+                return this.ownerIdField;
+            }
+            set {
+                this.ownerIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ProcessInstances {
+            get {
+                return this.processInstancesField;
+            }
+            set {
+                this.processInstancesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ProcessSteps {
+            get {
+                return this.processStepsField;
+            }
+            set {
+                this.processStepsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult RecordActionHistories {
+            get {
+                return this.recordActionHistoriesField;
+            }
+            set {
+                this.recordActionHistoriesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult RecordActions {
+            get {
+                return this.recordActionsField;
+            }
+            set {
+                this.recordActionsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult RecordAssociatedGroups {
+            get {
+                return this.recordAssociatedGroupsField;
+            }
+            set {
+                this.recordAssociatedGroupsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> SystemModstamp {
+            get {
+                return this.systemModstampField;
+            }
+            set {
+                this.systemModstampField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SystemModstampSpecified {
+            get {
+                return this.systemModstampFieldSpecified;
+            }
+            set {
+                this.systemModstampFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult Tasks {
+            get {
+                return this.tasksField;
+            }
+            set {
+                this.tasksField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult TopicAssignments {
+            get {
+                return this.topicAssignmentsField;
+            }
+            set {
+                this.topicAssignmentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public UserRecordAccess UserRecordAccess {
+            get {
+                return this.userRecordAccessField;
+            }
+            set {
+                this.userRecordAccessField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__BillingAddress__c {
+            get {
+                return this.renrono__BillingAddress__cField;
+            }
+            set {
+                this.renrono__BillingAddress__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__BillingCity__c {
+            get {
+                return this.renrono__BillingCity__cField;
+            }
+            set {
+                this.renrono__BillingCity__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__BillingCountry__c {
+            get {
+                return this.renrono__BillingCountry__cField;
+            }
+            set {
+                this.renrono__BillingCountry__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__BillingName__c {
+            get {
+                return this.renrono__BillingName__cField;
+            }
+            set {
+                this.renrono__BillingName__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__BillingPostalCode__c {
+            get {
+                return this.renrono__BillingPostalCode__cField;
+            }
+            set {
+                this.renrono__BillingPostalCode__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__BillingState__c {
+            get {
+                return this.renrono__BillingState__cField;
+            }
+            set {
+                this.renrono__BillingState__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__BillingStreet__c {
+            get {
+                return this.renrono__BillingStreet__cField;
+            }
+            set {
+                this.renrono__BillingStreet__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Calculated_Total__c {
+            get {
+                return this.renrono__Calculated_Total__cField;
+            }
+            set {
+                this.renrono__Calculated_Total__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Calculated_Total__cSpecified {
+            get {
+                return this.renrono__Calculated_Total__cFieldSpecified;
+            }
+            set {
+                this.renrono__Calculated_Total__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Data_Migration_ID__c {
+            get {
+                return this.renrono__Data_Migration_ID__cField;
+            }
+            set {
+                this.renrono__Data_Migration_ID__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Description__c {
+            get {
+                return this.renrono__Description__cField;
+            }
+            set {
+                this.renrono__Description__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Discounts__c {
+            get {
+                return this.renrono__Discounts__cField;
+            }
+            set {
+                this.renrono__Discounts__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Discounts__cSpecified {
+            get {
+                return this.renrono__Discounts__cFieldSpecified;
+            }
+            set {
+                this.renrono__Discounts__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Legacy_ID__c {
+            get {
+                return this.renrono__Legacy_ID__cField;
+            }
+            set {
+                this.renrono__Legacy_ID__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Market_Segment__c {
+            get {
+                return this.renrono__Market_Segment__cField;
+            }
+            set {
+                this.renrono__Market_Segment__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Notes__c {
+            get {
+                return this.renrono__Notes__cField;
+            }
+            set {
+                this.renrono__Notes__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult renrono__Order_List_Items__r {
+            get {
+                return this.renrono__Order_List_Items__rField;
+            }
+            set {
+                this.renrono__Order_List_Items__rField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", IsNullable=true)]
+        public System.Nullable<System.DateTime> renrono__Placed__c {
+            get {
+                return this.renrono__Placed__cField;
+            }
+            set {
+                this.renrono__Placed__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Placed__cSpecified {
+            get {
+                return this.renrono__Placed__cFieldSpecified;
+            }
+            set {
+                this.renrono__Placed__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Pricebook__c {
+            get {
+                return this.renrono__Pricebook__cField;
+            }
+            set {
+                this.renrono__Pricebook__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public renrono__Pricebook__c renrono__Pricebook__r {
+            get {
+                return this.renrono__Pricebook__rField;
+            }
+            set {
+                this.renrono__Pricebook__rField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Product__c {
+            get {
+                return this.renrono__Product__cField;
+            }
+            set {
+                this.renrono__Product__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public renrono__Product__c renrono__Product__r {
+            get {
+                return this.renrono__Product__rField;
+            }
+            set {
+                this.renrono__Product__rField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Project_Cost__c {
+            get {
+                return this.renrono__Project_Cost__cField;
+            }
+            set {
+                this.renrono__Project_Cost__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public renrono__Project_Cost__c renrono__Project_Cost__r {
+            get {
+                return this.renrono__Project_Cost__rField;
+            }
+            set {
+                this.renrono__Project_Cost__rField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Project__c {
+            get {
+                return this.renrono__Project__cField;
+            }
+            set {
+                this.renrono__Project__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public renrono__Project__c renrono__Project__r {
+            get {
+                return this.renrono__Project__rField;
+            }
+            set {
+                this.renrono__Project__rField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__ShippingAddress__c {
+            get {
+                return this.renrono__ShippingAddress__cField;
+            }
+            set {
+                this.renrono__ShippingAddress__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__ShippingCity__c {
+            get {
+                return this.renrono__ShippingCity__cField;
+            }
+            set {
+                this.renrono__ShippingCity__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__ShippingCountry__c {
+            get {
+                return this.renrono__ShippingCountry__cField;
+            }
+            set {
+                this.renrono__ShippingCountry__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__ShippingName__c {
+            get {
+                return this.renrono__ShippingName__cField;
+            }
+            set {
+                this.renrono__ShippingName__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__ShippingPostalCode__c {
+            get {
+                return this.renrono__ShippingPostalCode__cField;
+            }
+            set {
+                this.renrono__ShippingPostalCode__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__ShippingState__c {
+            get {
+                return this.renrono__ShippingState__cField;
+            }
+            set {
+                this.renrono__ShippingState__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__ShippingStreet__c {
+            get {
+                return this.renrono__ShippingStreet__cField;
+            }
+            set {
+                this.renrono__ShippingStreet__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Shipping_Cost__c {
+            get {
+                return this.renrono__Shipping_Cost__cField;
+            }
+            set {
+                this.renrono__Shipping_Cost__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Shipping_Cost__cSpecified {
+            get {
+                return this.renrono__Shipping_Cost__cFieldSpecified;
+            }
+            set {
+                this.renrono__Shipping_Cost__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Status__c {
+            get {
+                return this.renrono__Status__cField;
+            }
+            set {
+                this.renrono__Status__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Tax__c {
+            get {
+                return this.renrono__Tax__cField;
+            }
+            set {
+                this.renrono__Tax__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Tax__cSpecified {
+            get {
+                return this.renrono__Tax__cFieldSpecified;
+            }
+            set {
+                this.renrono__Tax__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult renrono__TestObjects__r {
+            get {
+                return this.renrono__TestObjects__rField;
+            }
+            set {
+                this.renrono__TestObjects__rField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Total__c {
+            get {
+                return this.renrono__Total__cField;
+            }
+            set {
+                this.renrono__Total__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Total__cSpecified {
+            get {
+                return this.renrono__Total__cFieldSpecified;
+            }
+            set {
+                this.renrono__Total__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__User__c {
+            get {
+                return this.renrono__User__cField;
+            }
+            set {
+                this.renrono__User__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User renrono__User__r {
+            get {
+                return this.renrono__User__rField;
+            }
+            set {
+                this.renrono__User__rField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Vendor__c {
+            get {
+                return this.renrono__Vendor__cField;
+            }
+            set {
+                this.renrono__Vendor__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public Account renrono__Vendor__r {
+            get {
+                return this.renrono__Vendor__rField;
+            }
+            set {
+                this.renrono__Vendor__rField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,1161 @@
+#pragma warning disable 1591
+
+namespace ElbeVo.brideBex {
+    using System.Xml.Serialization;
+    
+    #pragma warning disable
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
+    public class renrono__Quote__c : sObject {
+        
+        private QueryResult activityHistoriesField;
+        
+        private QueryResult approvalSubmissionsField;
+        
+        private QueryResult approvalWorkItemsField;
+        
+        private QueryResult attachedContentDocumentsField;
+        
+        private QueryResult attachmentsField;
+        
+        private QueryResult combinedAttachmentsField;
+        
+        private PartnerNetworkConnection connectionReceivedField;
+        
+        private string connectionReceivedIdField;
+        
+        private PartnerNetworkConnection connectionSentField;
+        
+        private string connectionSentIdField;
+        
+        private QueryResult contactRequestsField;
+        
+        private QueryResult contentDocumentLinksField;
+        
+        private User createdByField;
+        
+        private string createdByIdField;
+        
+        private System.Nullable<System.DateTime> createdDateField;
+        
+        private bool createdDateFieldSpecified;
+        
+        private QueryResult duplicateRecordItemsField;
+        
+        private QueryResult emailsField;
+        
+        private QueryResult eventsField;
+        
+        private QueryResult feedSubscriptionsForEntityField;
+        
+        private QueryResult flowOrchestrationWorkItemsField;
+        
+        private QueryResult historiesField;
+        
+        private System.Nullable<bool> isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private System.Nullable<System.DateTime> lastActivityDateField;
+        
+        private bool lastActivityDateFieldSpecified;
+        
+        private User lastModifiedByField;
+        
+        private string lastModifiedByIdField;
+        
+        private System.Nullable<System.DateTime> lastModifiedDateField;
+        
+        private bool lastModifiedDateFieldSpecified;
+        
+        private System.Nullable<System.DateTime> lastReferencedDateField;
+        
+        private bool lastReferencedDateFieldSpecified;
+        
+        private System.Nullable<System.DateTime> lastViewedDateField;
+        
+        private bool lastViewedDateFieldSpecified;
+        
+        private QueryResult lookedUpFromActivitiesField;
+        
+        private string nameField;
+        
+        private QueryResult notesField;
+        
+        private QueryResult notesAndAttachmentsField;
+        
+        private QueryResult openActivitiesField;
+        
+        private QueryResult processInstancesField;
+        
+        private QueryResult processStepsField;
+        
+        private QueryResult recordActionHistoriesField;
+        
+        private QueryResult recordActionsField;
+        
+        private QueryResult recordAssociatedGroupsField;
+        
+        private System.Nullable<System.DateTime> systemModstampField;
+        
+        private bool systemModstampFieldSpecified;
+        
+        private QueryResult tasksField;
+        
+        private QueryResult topicAssignmentsField;
+        
+        private UserRecordAccess userRecordAccessField;
+        
+        private string renrono__Appointment__cField;
+        
+        private renrono__Appointment__c renrono__Appointment__rField;
+        
+        private System.Nullable<double> renrono__Calculated_Sub_Total__cField;
+        
+        private bool renrono__Calculated_Sub_Total__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Calculated_Tax__cField;
+        
+        private bool renrono__Calculated_Tax__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Calculated_Total__cField;
+        
+        private bool renrono__Calculated_Total__cFieldSpecified;
+        
+        private string renrono__Data_Migration_ID__cField;
+        
+        private string renrono__Description__cField;
+        
+        private string renrono__Lead_Source__cField;
+        
+        private renrono__Lead_Source__c renrono__Lead_Source__rField;
+        
+        private string renrono__Legacy_ID__cField;
+        
+        private string renrono__Market_Segment__cField;
+        
+        private string renrono__Prospect_Email_Address__cField;
+        
+        private string renrono__Prospect__cField;
+        
+        private renrono__Prospect__c renrono__Prospect__rField;
+        
+        private string renrono__QB_ListId__cField;
+        
+        private System.Nullable<double> renrono__Quote_Item_Count__cField;
+        
+        private bool renrono__Quote_Item_Count__cFieldSpecified;
+        
+        private QueryResult renrono__Quote_Items__rField;
+        
+        private string renrono__Quote_Number__cField;
+        
+        private System.Nullable<double> renrono__Sales_Tax_Rate__cField;
+        
+        private bool renrono__Sales_Tax_Rate__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Sales_Tax__cField;
+        
+        private bool renrono__Sales_Tax__cFieldSpecified;
+        
+        private string renrono__Selected_Template__cField;
+        
+        private renrono__Quote_Template__c renrono__Selected_Template__rField;
+        
+        private string renrono__Status__cField;
+        
+        private QueryResult renrono__Surveys__rField;
+        
+        private System.Nullable<double> renrono__Taxable_Total__cField;
+        
+        private bool renrono__Taxable_Total__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Temporary_Sub_Total__cField;
+        
+        private bool renrono__Temporary_Sub_Total__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Temporary_Total__cField;
+        
+        private bool renrono__Temporary_Total__cFieldSpecified;
+        
+        private QueryResult renrono__TestObjects__rField;
+        
+        private System.Nullable<System.DateTime> renrono__Valid_Until__cField;
+        
+        private bool renrono__Valid_Until__cFieldSpecified;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ActivityHistories {
+            get {
+                return this.activityHistoriesField;
+            }
+            set {
+                this.activityHistoriesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ApprovalSubmissions {
+            get {
+                return this.approvalSubmissionsField;
+            }
+            set {
+                this.approvalSubmissionsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ApprovalWorkItems {
+            get {
+                return this.approvalWorkItemsField;
+            }
+            set {
+                this.approvalWorkItemsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult AttachedContentDocuments {
+            get {
+                return this.attachedContentDocumentsField;
+            }
+            set {
+                this.attachedContentDocumentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult Attachments {
+            get {
+                return this.attachmentsField;
+            }
+            set {
+                this.attachmentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult CombinedAttachments {
+            get {
+                return this.combinedAttachmentsField;
+            }
+            set {
+                this.combinedAttachmentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public PartnerNetworkConnection ConnectionReceived {
+            get {
+                return this.connectionReceivedField;
+            }
+            set {
+                this.connectionReceivedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ConnectionReceivedId {
+            get {
+                return this.connectionReceivedIdField;
+            }
+            set {
+                this.connectionReceivedIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public PartnerNetworkConnection ConnectionSent {
+            get {
+                return this.connectionSentField;
+            }
+            set {
+                this.connectionSentField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ConnectionSentId {
+            get {
+                return this.connectionSentIdField;
+            }
+            set {
+                this.connectionSentIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ContactRequests {
+            get {
+                return this.contactRequestsField;
+            }
+            set {
+                this.contactRequestsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ContentDocumentLinks {
+            get {
+                return this.contentDocumentLinksField;
+            }
+            set {
+                this.contentDocumentLinksField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User CreatedBy {
+            get {
+                return this.createdByField;
+            }
+            set {
+                this.createdByField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string CreatedById {
+            get {
+                return this.createdByIdField;
+            }
+            set {
+                this.createdByIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> CreatedDate {
+            get {
+                return this.createdDateField;
+            }
+            set {
+                this.createdDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreatedDateSpecified {
+            get {
+                return this.createdDateFieldSpecified;
+            }
+            set {
+                this.createdDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult DuplicateRecordItems {
+            get {
+                return this.duplicateRecordItemsField;
+            }
+            set {
+                this.duplicateRecordItemsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult Emails {
+            get {
+                return this.emailsField;
+            }
+            set {
+                this.emailsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult Events {
+            get {
+                return this.eventsField;
+            }
+            set {
+                this.eventsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult FeedSubscriptionsForEntity {
+            get {
+                return this.feedSubscriptionsForEntityField;
+            }
+            set {
+                this.feedSubscriptionsForEntityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult FlowOrchestrationWorkItems {
+            get {
+                return this.flowOrchestrationWorkItemsField;
+            }
+            set {
+                this.flowOrchestrationWorkItemsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult Histories {
+            get {
+                return this.historiesField;
+            }
+            set {
+                this.historiesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> IsDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", IsNullable=true)]
+        public System.Nullable<System.DateTime> LastActivityDate {
+            get {
+                return this.lastActivityDateField;
+            }
+            set {
+                this.lastActivityDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastActivityDateSpecified {
+            get {
+                return this.lastActivityDateFieldSpecified;
+            }
+            set {
+                this.lastActivityDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User LastModifiedBy {
+            get {
+                return this.lastModifiedByField;
+            }
+            set {
+                this.lastModifiedByField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string LastModifiedById {
+            get {
+                return this.lastModifiedByIdField;
+            }
+            set {
+                this.lastModifiedByIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> LastModifiedDate {
+            get {
+                return this.lastModifiedDateField;
+            }
+            set {
+                this.lastModifiedDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastModifiedDateSpecified {
+            get {
+                return this.lastModifiedDateFieldSpecified;
+            }
+            set {
+                this.lastModifiedDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> LastReferencedDate {
+            get {
+                return this.lastReferencedDateField;
+            }
+            set {
+                this.lastReferencedDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastReferencedDateSpecified {
+            get {
+                return this.lastReferencedDateFieldSpecified;
+            }
+            set {
+                this.lastReferencedDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> LastViewedDate {
+            get {
+                return this.lastViewedDateField;
+            }
+            set {
+                this.lastViewedDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastViewedDateSpecified {
+            get {
+                return this.lastViewedDateFieldSpecified;
+            }
+            set {
+                this.lastViewedDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult LookedUpFromActivities {
+            get {
+                return this.lookedUpFromActivitiesField;
+            }
+            set {
+                this.lookedUpFromActivitiesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult Notes {
+            get {
+                return this.notesField;
+            }
+            set {
+                this.notesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult NotesAndAttachments {
+            get {
+                return this.notesAndAttachmentsField;
+            }
+            set {
+                this.notesAndAttachmentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult OpenActivities {
+            get {
+                return this.openActivitiesField;
+            }
+            set {
+                this.openActivitiesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ProcessInstances {
+            get {
+                return this.processInstancesField;
+            }
+            set {
+                this.processInstancesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ProcessSteps {
+            get {
+                return this.processStepsField;
+            }
+            set {
+                this.processStepsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult RecordActionHistories {
+            get {
+                return this.recordActionHistoriesField;
+            }
+            set {
+                this.recordActionHistoriesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult RecordActions {
+            get {
+                return this.recordActionsField;
+            }
+            set {
+                this.recordActionsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult RecordAssociatedGroups {
+            get {
+                return this.recordAssociatedGroupsField;
+            }
+            set {
+                this.recordAssociatedGroupsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> SystemModstamp {
+            get {
+                return this.systemModstampField;
+            }
+            set {
+                this.systemModstampField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SystemModstampSpecified {
+            get {
+                return this.systemModstampFieldSpecified;
+            }
+            set {
+                this.systemModstampFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult Tasks {
+            get {
+                return this.tasksField;
+            }
+            set {
+                this.tasksField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult TopicAssignments {
+            get {
+                return this.topicAssignmentsField;
+            }
+            set {
+                this.topicAssignmentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public UserRecordAccess UserRecordAccess {
+            get {
+                return this.userRecordAccessField;
+            }
+            set {
+                this.userRecordAccessField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Appointment__c {
+            get {
+                return this.renrono__Appointment__cField;
+            }
+            set {
+                this.renrono__Appointment__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public renrono__Appointment__c renrono__Appointment__r {
+            get {
+                return this.renrono__Appointment__rField;
+            }
+            set {
+                this.renrono__Appointment__rField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Calculated_Sub_Total__c {
+            get {
+                return this.renrono__Calculated_Sub_Total__cField;
+            }
+            set {
+                this.renrono__Calculated_Sub_Total__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Calculated_Sub_Total__cSpecified {
+            get {
+                return this.renrono__Calculated_Sub_Total__cFieldSpecified;
+            }
+            set {
+                this.renrono__Calculated_Sub_Total__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Calculated_Tax__c {
+            get {
+                return this.renrono__Calculated_Tax__cField;
+            }
+            set {
+                this.renrono__Calculated_Tax__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Calculated_Tax__cSpecified {
+            get {
+                return this.renrono__Calculated_Tax__cFieldSpecified;
+            }
+            set {
+                this.renrono__Calculated_Tax__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Calculated_Total__c {
+            get {
+                return this.renrono__Calculated_Total__cField;
+            }
+            set {
+                this.renrono__Calculated_Total__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Calculated_Total__cSpecified {
+            get {
+                return this.renrono__Calculated_Total__cFieldSpecified;
+            }
+            set {
+                this.renrono__Calculated_Total__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Data_Migration_ID__c {
+            get {
+                return this.renrono__Data_Migration_ID__cField;
+            }
+            set {
+                this.renrono__Data_Migration_ID__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Description__c {
+            get {
+                return this.renrono__Description__cField;
+            }
+            set {
+                this.renrono__Description__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Lead_Source__c {
+            get {
+                return this.renrono__Lead_Source__cField;
+            }
+            set {
+                this.renrono__Lead_Source__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public renrono__Lead_Source__c renrono__Lead_Source__r {
+            get {
+                return this.renrono__Lead_Source__rField;
+            }
+            set {
+                this.renrono__Lead_Source__rField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Legacy_ID__c {
+            get {
+                return this.renrono__Legacy_ID__cField;
+            }
+            set {
+                this.renrono__Legacy_ID__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Market_Segment__c {
+            get {
+                return this.renrono__Market_Segment__cField;
+            }
+            set {
+                this.renrono__Market_Segment__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Prospect_Email_Address__c {
+            get {
+                return this.renrono__Prospect_Email_Address__cField;
+            }
+            set {
+                this.renrono__Prospect_Email_Address__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Prospect__c {
+            get {
+                return this.renrono__Prospect__cField;
+            }
+            set {
+                this.renrono__Prospect__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public renrono__Prospect__c renrono__Prospect__r {
+            get {
+                return this.renrono__Prospect__rField;
+            }
+            set {
+                this.renrono__Prospect__rField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__QB_ListId__c {
+            get {
+                return this.renrono__QB_ListId__cField;
+            }
+            set {
+                this.renrono__QB_ListId__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Quote_Item_Count__c {
+            get {
+                return this.renrono__Quote_Item_Count__cField;
+            }
+            set {
+                this.renrono__Quote_Item_Count__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Quote_Item_Count__cSpecified {
+            get {
+                return this.renrono__Quote_Item_Count__cFieldSpecified;
+            }
+            set {
+                this.renrono__Quote_Item_Count__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult renrono__Quote_Items__r {
+            get {
+                return this.renrono__Quote_Items__rField;
+            }
+            set {
+                this.renrono__Quote_Items__rField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Quote_Number__c {
+            get {
+                return this.renrono__Quote_Number__cField;
+            }
+            set {
+                this.renrono__Quote_Number__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Sales_Tax_Rate__c {
+            get {
+                return this.renrono__Sales_Tax_Rate__cField;
+            }
+            set {
+                this.renrono__Sales_Tax_Rate__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Sales_Tax_Rate__cSpecified {
+            get {
+                return this.renrono__Sales_Tax_Rate__cFieldSpecified;
+            }
+            set {
+                this.renrono__Sales_Tax_Rate__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Sales_Tax__c {
+            get {
+                return this.renrono__Sales_Tax__cField;
+            }
+            set {
+                this.renrono__Sales_Tax__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Sales_Tax__cSpecified {
+            get {
+                return this.renrono__Sales_Tax__cFieldSpecified;
+            }
+            set {
+                this.renrono__Sales_Tax__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Selected_Template__c {
+            get {
+                return this.renrono__Selected_Template__cField;
+            }
+            set {
+                this.renrono__Selected_Template__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public renrono__Quote_Template__c renrono__Selected_Template__r {
+            get {
+                return this.renrono__Selected_Template__rField;
+            }
+            set {
+                this.renrono__Selected_Template__rField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Status__c {
+            get {
+                return this.renrono__Status__cField;
+            }
+            set {
+                this.renrono__Status__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult renrono__Surveys__r {
+            get {
+                return this.renrono__Surveys__rField;
+            }
+            set {
+                this.renrono__Surveys__rField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Taxable_Total__c {
+            get {
+                return this.renrono__Taxable_Total__cField;
+            }
+            set {
+                this.renrono__Taxable_Total__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Taxable_Total__cSpecified {
+            get {
+                return this.renrono__Taxable_Total__cFieldSpecified;
+            }
+            set {
+                this.renrono__Taxable_Total__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Temporary_Sub_Total__c {
+            get {
+                return this.renrono__Temporary_Sub_Total__cField;
+            }
+            set {
+                this.renrono__Temporary_Sub_Total__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Temporary_Sub_Total__cSpecified {
+            get {
+                return this.renrono__Temporary_Sub_Total__cFieldSpecified;
+            }
+            set {
+                this.renrono__Temporary_Sub_Total__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Temporary_Total__c {
+            get {
+                return this.renrono__Temporary_Total__cField;
+            }
+            set {
+                this.renrono__Temporary_Total__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Temporary_Total__cSpecified {
+            get {
+                return this.renrono__Temporary_Total__cFieldSpecified;
+            }
+            set {
+                this.renrono__Temporary_Total__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult renrono__TestObjects__r {
+            get {
+                return this.renrono__TestObjects__rField;
+            }
+            set {
+                this.renrono__TestObjects__rField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", IsNullable=true)]
+        public System.Nullable<System.DateTime> renrono__Valid_Until__c {
+            get {
+                return this.renrono__Valid_Until__cField;
+            }
+            set {
+                this.renrono__Valid_Until__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Valid_Until__cSpecified {
+            get {
+                return this.renrono__Valid_Until__cFieldSpecified;
+            }
+            set {
+                this.renrono__Valid_Until__cFieldSpecified = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,1416 @@
+using System;
+using System.Xml.Serialization;
+
+namespace ElbeVo.brideBex {
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
+    public class renrono__eLead__c : sObject {
+
+        private QueryResult activityHistoriesField;
+
+        private QueryResult approvalSubmissionsField;
+
+        private QueryResult approvalWorkItemsField;
+
+        private QueryResult attachedContentDocumentsField;
+
+        private QueryResult attachmentsField;
+
+        private QueryResult combinedAttachmentsField;
+
+        private PartnerNetworkConnection connectionReceivedField;
+
+        private string connectionReceivedIdField;
+
+        private PartnerNetworkConnection connectionSentField;
+
+        private string connectionSentIdField;
+
+        private QueryResult contactRequestsField;
+
+        private QueryResult contentDocumentLinksField;
+
+        private User createdByField;
+
+        private string createdByIdField;
+
+        private System.Nullable<System.DateTime> createdDateField;
+
+        private bool createdDateFieldSpecified;
+
+        private QueryResult duplicateRecordItemsField;
+
+        private QueryResult emailsField;
+
+        private QueryResult eventsField;
+
+        private QueryResult feedSubscriptionsForEntityField;
+
+        private QueryResult flowOrchestrationWorkItemsField;
+
+        private QueryResult historiesField;
+
+        private System.Nullable<bool> isDeletedField;
+
+        private bool isDeletedFieldSpecified;
+
+        private System.Nullable<System.DateTime> lastActivityDateField;
+
+        private bool lastActivityDateFieldSpecified;
+
+        private User lastModifiedByField;
+
+        private string lastModifiedByIdField;
+
+        private System.Nullable<System.DateTime> lastModifiedDateField;
+
+        private bool lastModifiedDateFieldSpecified;
+
+        private System.Nullable<System.DateTime> lastReferencedDateField;
+
+        private bool lastReferencedDateFieldSpecified;
+
+        private System.Nullable<System.DateTime> lastViewedDateField;
+
+        private bool lastViewedDateFieldSpecified;
+
+        private QueryResult lookedUpFromActivitiesField;
+
+        private string nameField;
+
+        private QueryResult notesField;
+
+        private QueryResult notesAndAttachmentsField;
+
+        private QueryResult openActivitiesField;
+
+        private sObject ownerField;
+
+        private string ownerIdField;
+
+        private QueryResult processInstancesField;
+
+        private QueryResult processStepsField;
+
+        private QueryResult recordActionHistoriesField;
+
+        private QueryResult recordActionsField;
+
+        private QueryResult recordAssociatedGroupsField;
+
+        private System.Nullable<System.DateTime> systemModstampField;
+
+        private bool systemModstampFieldSpecified;
+
+        private QueryResult tasksField;
+
+        private QueryResult topicAssignmentsField;
+
+        private UserRecordAccess userRecordAccessField;
+
+        private string renrono__Address_1__cField;
+
+        private string renrono__Address_2__cField;
+
+        private string renrono__Best_Time_to_Call__cField;
+
+        private string renrono__Call_Recording_Download__cField;
+
+        private string renrono__Call_Recording_Link__cField;
+
+        private string renrono__City__cField;
+
+        private string renrono__Comments__cField;
+
+        private string renrono__Components__cField;
+
+        private System.Nullable<bool> renrono__Conversion_Issue__cField;
+
+        private bool renrono__Conversion_Issue__cFieldSpecified;
+
+        private string renrono__Current_eLead_Status__cField;
+
+        private string renrono__Data_Migration_ID__cField;
+
+        private string renrono__Dealer__cField;
+
+        private string renrono__Email1__cField;
+
+        private string renrono__Email2__cField;
+
+        private string renrono__Email__cField;
+
+        private string renrono__Extended_Comments__cField;
+
+        private string renrono__External_Campaign_ID__cField;
+
+        private string renrono__Farthest_Point_In_Lifecycle__cField;
+
+        private string renrono__First_Name__cField;
+
+        private string renrono__Home_Value__cField;
+
+        private string renrono__Household_Income__cField;
+
+        private string renrono__Interests__cField;
+
+        private string renrono__Last_Name__cField;
+
+        private System.Nullable<double> renrono__Latitude__cField;
+
+        private bool renrono__Latitude__cFieldSpecified;
+
+        private string renrono__Lead_Source__cField;
+
+        private renrono__Lead_Source__c renrono__Lead_Source__rField;
+
+        private QueryResult renrono__Lead_Sources__rField;
+
+        private string renrono__Legacy_ID__cField;
+
+        private System.Nullable<double> renrono__Longitude__cField;
+
+        private bool renrono__Longitude__cFieldSpecified;
+
+        private string renrono__Market_Segment_Editable__cField;
+
+        private string renrono__Market_Segment__cField;
+
+        private string renrono__Originating_Vendor__cField;
+
+        private string renrono__Phone_1_Type__cField;
+
+        private string renrono__Phone_2_Type__cField;
+
+        private string renrono__Phone_2__cField;
+
+        private string renrono__Phone_3_Type__cField;
+
+        private string renrono__Phone_3__cField;
+
+        private string renrono__Phone__cField;
+
+        private string renrono__Prospect__cField;
+
+        private renrono__Prospect__c renrono__Prospect__rField;
+
+        private string renrono__Result_Detail__cField;
+
+        private string renrono__Result__cField;
+
+        private System.Nullable<double> renrono__Sales_Amount_from_Manufacturer_Component__cField;
+
+        private bool renrono__Sales_Amount_from_Manufacturer_Component__cFieldSpecified;
+
+        private System.Nullable<double> renrono__Sales_Amount_from_Other__cField;
+
+        private bool renrono__Sales_Amount_from_Other__cFieldSpecified;
+
+        private string renrono__Salutation__cField;
+
+        private string renrono__Sold_Components__cField;
+
+        private string renrono__Source_Type__cField;
+
+        private string renrono__Source__cField;
+
+        private System.Nullable<System.DateTime> renrono__Start_Date__cField;
+
+        private bool renrono__Start_Date__cFieldSpecified;
+
+        private string renrono__Start_Time__cField;
+
+        private string renrono__State_Province__cField;
+
+        private System.Nullable<System.DateTime> renrono__Taken_On__cField;
+
+        private bool renrono__Taken_On__cFieldSpecified;
+
+        private string renrono__Taker__cField;
+
+        private string renrono__Vendor_Lead_ID__cField;
+
+        private string renrono__Vendor__cField;
+
+        private Account renrono__Vendor__rField;
+
+        private string renrono__Year_Home_Built__cField;
+
+        private string renrono__Year_Home_Purchased__cField;
+
+        private string renrono__Zip__cField;
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult ActivityHistories {
+            get {
+                return this.activityHistoriesField;
+            }
+            set {
+                this.activityHistoriesField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult ApprovalSubmissions {
+            get {
+                return this.approvalSubmissionsField;
+            }
+            set {
+                this.approvalSubmissionsField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult ApprovalWorkItems {
+            get {
+                return this.approvalWorkItemsField;
+            }
+            set {
+                this.approvalWorkItemsField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult AttachedContentDocuments {
+            get {
+                return this.attachedContentDocumentsField;
+            }
+            set {
+                this.attachedContentDocumentsField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult Attachments {
+            get {
+                return this.attachmentsField;
+            }
+            set {
+                this.attachmentsField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult CombinedAttachments {
+            get {
+                return this.combinedAttachmentsField;
+            }
+            set {
+                this.combinedAttachmentsField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public PartnerNetworkConnection ConnectionReceived {
+            get {
+                return this.connectionReceivedField;
+            }
+            set {
+                this.connectionReceivedField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string ConnectionReceivedId {
+            get {
+                return this.connectionReceivedIdField;
+            }
+            set {
+                this.connectionReceivedIdField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public PartnerNetworkConnection ConnectionSent {
+            get {
+                return this.connectionSentField;
+            }
+            set {
+                this.connectionSentField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string ConnectionSentId {
+            get {
+                return this.connectionSentIdField;
+            }
+            set {
+                this.connectionSentIdField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult ContactRequests {
+            get {
+                return this.contactRequestsField;
+            }
+            set {
+                this.contactRequestsField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult ContentDocumentLinks {
+            get {
+                return this.contentDocumentLinksField;
+            }
+            set {
+                this.contentDocumentLinksField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public User CreatedBy {
+            get {
+                return this.createdByField;
+            }
+            set {
+                this.createdByField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string CreatedById {
+            get {
+                return this.createdByIdField;
+            }
+            set {
+                this.createdByIdField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> CreatedDate {
+            get {
+                return this.createdDateField;
+            }
+            set {
+                this.createdDateField = value;
+            }
+        }
+
+        [XmlIgnoreAttribute()]
+        public bool CreatedDateSpecified {
+            get {
+                return this.createdDateFieldSpecified;
+            }
+            set {
+                this.createdDateFieldSpecified = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult DuplicateRecordItems {
+            get {
+                return this.duplicateRecordItemsField;
+            }
+            set {
+                this.duplicateRecordItemsField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult Emails {
+            get {
+                return this.emailsField;
+            }
+            set {
+                this.emailsField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult Events {
+            get {
+                return this.eventsField;
+            }
+            set {
+                this.eventsField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult FeedSubscriptionsForEntity {
+            get {
+                return this.feedSubscriptionsForEntityField;
+            }
+            set {
+                this.feedSubscriptionsForEntityField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult FlowOrchestrationWorkItems {
+            get {
+                return this.flowOrchestrationWorkItemsField;
+            }
+            set {
+                this.flowOrchestrationWorkItemsField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult Histories {
+            get {
+                return this.historiesField;
+            }
+            set {
+                this.historiesField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> IsDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+
+        [XmlIgnoreAttribute()]
+        public bool IsDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+            }
+        }
+
+        [XmlElementAttribute(DataType="date", IsNullable=true)]
+        public System.Nullable<System.DateTime> LastActivityDate {
+            get {
+                return this.lastActivityDateField;
+            }
+            set {
+                this.lastActivityDateField = value;
+            }
+        }
+
+        [XmlIgnoreAttribute()]
+        public bool LastActivityDateSpecified {
+            get {
+                return this.lastActivityDateFieldSpecified;
+            }
+            set {
+                this.lastActivityDateFieldSpecified = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public User LastModifiedBy {
+            get {
+                return this.lastModifiedByField;
+            }
+            set {
+                this.lastModifiedByField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string LastModifiedById {
+            get {
+                return this.lastModifiedByIdField;
+            }
+            set {
+                this.lastModifiedByIdField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> LastModifiedDate {
+            get {
+                return this.lastModifiedDateField;
+            }
+            set {
+                this.lastModifiedDateField = value;
+            }
+        }
+
+        [XmlIgnoreAttribute()]
+        public bool LastModifiedDateSpecified {
+            get {
+                return this.lastModifiedDateFieldSpecified;
+            }
+            set {
+                this.lastModifiedDateFieldSpecified = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> LastReferencedDate {
+            get {
+                return this.lastReferencedDateField;
+            }
+            set {
+                this.lastReferencedDateField = value;
+            }
+        }
+
+        [XmlIgnoreAttribute()]
+        public bool LastReferencedDateSpecified {
+            get {
+                return this.lastReferencedDateFieldSpecified;
+            }
+            set {
+                this.lastReferencedDateFieldSpecified = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> LastViewedDate {
+            get {
+                return this.lastViewedDateField;
+            }
+            set {
+                this.lastViewedDateField = value;
+            }
+        }
+
+        [XmlIgnoreAttribute()]
+        public bool LastViewedDateSpecified {
+            get {
+                return this.lastViewedDateFieldSpecified;
+            }
+            set {
+                this.lastViewedDateFieldSpecified = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult LookedUpFromActivities {
+            get {
+                return this.lookedUpFromActivitiesField;
+            }
+            set {
+                this.lookedUpFromActivitiesField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult Notes {
+            get {
+                return this.notesField;
+            }
+            set {
+                this.notesField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult NotesAndAttachments {
+            get {
+                return this.notesAndAttachmentsField;
+            }
+            set {
+                this.notesAndAttachmentsField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult OpenActivities {
+            get {
+                return this.openActivitiesField;
+            }
+            set {
+                this.openActivitiesField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public sObject Owner {
+            get {
+                return this.ownerField;
+            }
+            set {
+                this.ownerField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string OwnerId {
+            get {
+                return this.ownerIdField;
+            }
+            set {
+                this.ownerIdField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult ProcessInstances {
+            get {
+                return this.processInstancesField;
+            }
+            set {
+                this.processInstancesField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult ProcessSteps {
+            get {
+                return this.processStepsField;
+            }
+            set {
+                this.processStepsField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult RecordActionHistories {
+            get {
+                return this.recordActionHistoriesField;
+            }
+            set {
+                this.recordActionHistoriesField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult RecordActions {
+            get {
+                return this.recordActionsField;
+            }
+            set {
+                this.recordActionsField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult RecordAssociatedGroups {
+            get {
+                return this.recordAssociatedGroupsField;
+            }
+            set {
+                this.recordAssociatedGroupsField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> SystemModstamp {
+            get {
+                return this.systemModstampField;
+            }
+            set {
+                this.systemModstampField = value;
+            }
+        }
+
+        [XmlIgnoreAttribute()]
+        public bool SystemModstampSpecified {
+            get {
+                return this.systemModstampFieldSpecified;
+            }
+            set {
+                this.systemModstampFieldSpecified = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult Tasks {
+            get {
+                return this.tasksField;
+            }
+            set {
+                this.tasksField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult TopicAssignments {
+            get {
+                return this.topicAssignmentsField;
+            }
+            set {
+                this.topicAssignmentsField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public UserRecordAccess UserRecordAccess {
+            get {
+                return this.userRecordAccessField;
+            }
+            set {
+                this.userRecordAccessField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Address_1__c {
+            get {
+                return this.renrono__Address_1__cField;
+            }
+            set {
+                this.renrono__Address_1__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Address_2__c {
+            get {
+                return this.renrono__Address_2__cField;
+            }
+            set {
+                this.renrono__Address_2__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Best_Time_to_Call__c {
+            get {
+                return this.renrono__Best_Time_to_Call__cField;
+            }
+            set {
+                this.renrono__Best_Time_to_Call__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Call_Recording_Download__c {
+            get {
+                return this.renrono__Call_Recording_Download__cField;
+            }
+            set {
+                this.renrono__Call_Recording_Download__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Call_Recording_Link__c {
+            get {
+                return this.renrono__Call_Recording_Link__cField;
+            }
+            set {
+                this.renrono__Call_Recording_Link__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__City__c {
+            get {
+                return this.renrono__City__cField;
+            }
+            set {
+                this.renrono__City__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Comments__c {
+            get {
+                return this.renrono__Comments__cField;
+            }
+            set {
+                this.renrono__Comments__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Components__c {
+            get {
+                return this.renrono__Components__cField;
+            }
+            set {
+                this.renrono__Components__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> renrono__Conversion_Issue__c {
+            get {
+                return this.renrono__Conversion_Issue__cField;
+            }
+            set {
+                this.renrono__Conversion_Issue__cField = value;
+            }
+        }
+
+        [XmlIgnoreAttribute()]
+        public bool renrono__Conversion_Issue__cSpecified {
+            get {
+                return this.renrono__Conversion_Issue__cFieldSpecified;
+            }
+            set {
+                this.renrono__Conversion_Issue__cFieldSpecified = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Current_eLead_Status__c {
+            get {
+                return this.renrono__Current_eLead_Status__cField;
+            }
+            set {
+                this.renrono__Current_eLead_Status__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Data_Migration_ID__c {
+            get {
+                return this.renrono__Data_Migration_ID__cField;
+            }
+            set {
+                this.renrono__Data_Migration_ID__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Dealer__c {
+            get {
+                return this.renrono__Dealer__cField;
+            }
+            set {
+                this.renrono__Dealer__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Email1__c {
+            get {
+                return this.renrono__Email1__cField;
+            }
+            set {
+                this.renrono__Email1__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Email2__c {
+            get {
+                return this.renrono__Email2__cField;
+            }
+            set {
+                this.renrono__Email2__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Email__c {
+            get {
+                return this.renrono__Email__cField;
+            }
+            set {
+                this.renrono__Email__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Extended_Comments__c {
+            get {
+                return this.renrono__Extended_Comments__cField;
+            }
+            set {
+                this.renrono__Extended_Comments__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__External_Campaign_ID__c {
+            get {
+                return this.renrono__External_Campaign_ID__cField;
+            }
+            set {
+                this.renrono__External_Campaign_ID__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Farthest_Point_In_Lifecycle__c {
+            get {
+                return this.renrono__Farthest_Point_In_Lifecycle__cField;
+            }
+            set {
+                this.renrono__Farthest_Point_In_Lifecycle__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__First_Name__c {
+            get {
+                return this.renrono__First_Name__cField;
+            }
+            set {
+                this.renrono__First_Name__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Home_Value__c {
+            get {
+                return this.renrono__Home_Value__cField;
+            }
+            set {
+                this.renrono__Home_Value__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Household_Income__c {
+            get {
+                return this.renrono__Household_Income__cField;
+            }
+            set {
+                this.renrono__Household_Income__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Interests__c {
+            get {
+                return this.renrono__Interests__cField;
+            }
+            set {
+                this.renrono__Interests__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Last_Name__c {
+            get {
+                return this.renrono__Last_Name__cField;
+            }
+            set {
+                this.renrono__Last_Name__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Latitude__c {
+            get {
+                return this.renrono__Latitude__cField;
+            }
+            set {
+                this.renrono__Latitude__cField = value;
+            }
+        }
+
+        [XmlIgnoreAttribute()]
+        public bool renrono__Latitude__cSpecified {
+            get {
+                return this.renrono__Latitude__cFieldSpecified;
+            }
+            set {
+                this.renrono__Latitude__cFieldSpecified = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Lead_Source__c {
+            get {
+                return this.renrono__Lead_Source__cField;
+            }
+            set {
+                this.renrono__Lead_Source__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public renrono__Lead_Source__c renrono__Lead_Source__r {
+            get {
+                return this.renrono__Lead_Source__rField;
+            }
+            set {
+                this.renrono__Lead_Source__rField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public QueryResult renrono__Lead_Sources__r {
+            get {
+                return this.renrono__Lead_Sources__rField;
+            }
+            set {
+                this.renrono__Lead_Sources__rField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Legacy_ID__c {
+            get {
+                return this.renrono__Legacy_ID__cField;
+            }
+            set {
+                this.renrono__Legacy_ID__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Longitude__c {
+            get {
+                return this.renrono__Longitude__cField;
+            }
+            set {
+                this.renrono__Longitude__cField = value;
+            }
+        }
+
+        [XmlIgnoreAttribute()]
+        public bool renrono__Longitude__cSpecified {
+            get {
+                return this.renrono__Longitude__cFieldSpecified;
+            }
+            set {
+                this.renrono__Longitude__cFieldSpecified = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Market_Segment_Editable__c {
+            get {
+                return this.renrono__Market_Segment_Editable__cField;
+            }
+            set {
+                this.renrono__Market_Segment_Editable__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Market_Segment__c {
+            get {
+                return this.renrono__Market_Segment__cField;
+            }
+            set {
+                this.renrono__Market_Segment__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Originating_Vendor__c {
+            get {
+                return this.renrono__Originating_Vendor__cField;
+            }
+            set {
+                this.renrono__Originating_Vendor__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Phone_1_Type__c {
+            get {
+                return this.renrono__Phone_1_Type__cField;
+            }
+            set {
+                this.renrono__Phone_1_Type__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Phone_2_Type__c {
+            get {
+                return this.renrono__Phone_2_Type__cField;
+            }
+            set {
+                this.renrono__Phone_2_Type__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Phone_2__c {
+            get {
+                return this.renrono__Phone_2__cField;
+            }
+            set {
+                this.renrono__Phone_2__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Phone_3_Type__c {
+            get {
+                return this.renrono__Phone_3_Type__cField;
+            }
+            set {
+                this.renrono__Phone_3_Type__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Phone_3__c {
+            get {
+                return this.renrono__Phone_3__cField;
+            }
+            set {
+                this.renrono__Phone_3__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Phone__c {
+            get {
+                return this.renrono__Phone__cField;
+            }
+            set {
+                this.renrono__Phone__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Prospect__c {
+            get {
+                return this.renrono__Prospect__cField;
+            }
+            set {
+                this.renrono__Prospect__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public renrono__Prospect__c renrono__Prospect__r {
+            get {
+                return this.renrono__Prospect__rField;
+            }
+            set {
+                this.renrono__Prospect__rField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Result_Detail__c {
+            get {
+                return this.renrono__Result_Detail__cField;
+            }
+            set {
+                this.renrono__Result_Detail__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Result__c {
+            get {
+                return this.renrono__Result__cField;
+            }
+            set {
+                this.renrono__Result__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Sales_Amount_from_Manufacturer_Component__c {
+            get {
+                return this.renrono__Sales_Amount_from_Manufacturer_Component__cField;
+            }
+            set {
+                this.renrono__Sales_Amount_from_Manufacturer_Component__cField = value;
+            }
+        }
+
+        [XmlIgnoreAttribute()]
+        public bool renrono__Sales_Amount_from_Manufacturer_Component__cSpecified {
+            get {
+                return this.renrono__Sales_Amount_from_Manufacturer_Component__cFieldSpecified;
+            }
+            set {
+                this.renrono__Sales_Amount_from_Manufacturer_Component__cFieldSpecified = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Sales_Amount_from_Other__c {
+            get {
+                return this.renrono__Sales_Amount_from_Other__cField;
+            }
+            set {
+                this.renrono__Sales_Amount_from_Other__cField = value;
+            }
+        }
+
+        [XmlIgnoreAttribute()]
+        public bool renrono__Sales_Amount_from_Other__cSpecified {
+            get {
+                return this.renrono__Sales_Amount_from_Other__cFieldSpecified;
+            }
+            set {
+                this.renrono__Sales_Amount_from_Other__cFieldSpecified = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Salutation__c {
+            get {
+                return this.renrono__Salutation__cField;
+            }
+            set {
+                this.renrono__Salutation__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Sold_Components__c {
+            get {
+                return this.renrono__Sold_Components__cField;
+            }
+            set {
+                this.renrono__Sold_Components__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Source_Type__c {
+            get {
+                return this.renrono__Source_Type__cField;
+            }
+            set {
+                this.renrono__Source_Type__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Source__c {
+            get {
+                return this.renrono__Source__cField;
+            }
+            set {
+                this.renrono__Source__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(DataType="date", IsNullable=true)]
+        public System.Nullable<System.DateTime> renrono__Start_Date__c {
+            get {
+                return this.renrono__Start_Date__cField;
+            }
+            set {
+                this.renrono__Start_Date__cField = value;
+            }
+        }
+
+        [XmlIgnoreAttribute()]
+        public bool renrono__Start_Date__cSpecified {
+            get {
+                return this.renrono__Start_Date__cFieldSpecified;
+            }
+            set {
+                this.renrono__Start_Date__cFieldSpecified = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Start_Time__c {
+            get {
+                return this.renrono__Start_Time__cField;
+            }
+            set {
+                this.renrono__Start_Time__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__State_Province__c {
+            get {
+                return this.renrono__State_Province__cField;
+            }
+            set {
+                this.renrono__State_Province__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(DataType="date", IsNullable=true)]
+        public System.Nullable<System.DateTime> renrono__Taken_On__c {
+            get {
+                return this.renrono__Taken_On__cField;
+            }
+            set {
+                this.renrono__Taken_On__cField = value;
+            }
+        }
+
+        [XmlIgnoreAttribute()]
+        public bool renrono__Taken_On__cSpecified {
+            get {
+                return this.renrono__Taken_On__cFieldSpecified;
+            }
+            set {
+                this.renrono__Taken_On__cFieldSpecified = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Taker__c {
+            get {
+                return this.renrono__Taker__cField;
+            }
+            set {
+                this.renrono__Taker__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Vendor_Lead_ID__c {
+            get {
+                return this.renrono__Vendor_Lead_ID__cField;
+            }
+            set {
+                this.renrono__Vendor_Lead_ID__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Vendor__c {
+            get {
+                return this.renrono__Vendor__cField;
+            }
+            set {
+                this.renrono__Vendor__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public Account renrono__Vendor__r {
+            get {
+                return this.renrono__Vendor__rField;
+            }
+            set {
+                this.renrono__Vendor__rField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Year_Home_Built__c {
+            get {
+                return this.renrono__Year_Home_Built__cField;
+            }
+            set {
+                this.renrono__Year_Home_Built__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Year_Home_Purchased__c {
+            get {
+                return this.renrono__Year_Home_Purchased__cField;
+            }
+            set {
+                this.renrono__Year_Home_Purchased__cField = value;
+            }
+        }
+
+        [XmlElementAttribute(IsNullable=true)]
+        public string renrono__Zip__c {
+            get {
+                return this.renrono__Zip__cField;
+            }
+            set {
+                this.renrono__Zip__cField = value;
+            }
+        }
+    }
+}

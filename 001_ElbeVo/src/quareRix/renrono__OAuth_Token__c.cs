@@ -1,0 +1,828 @@
+namespace ElbeVo.quareRix {
+    using System.Xml.Serialization;
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class renrono__OAuth_Token__c : sObject {
+        
+        private QueryResult approvalSubmissionsField;
+        
+        private QueryResult approvalWorkItemsField;
+        
+        private QueryResult attachedContentDocumentsField;
+        
+        private QueryResult attachmentsField;
+        
+        private QueryResult combinedAttachmentsField;
+        
+        private PartnerNetworkConnection connectionReceivedField;
+        
+        private string connectionReceivedIdField;
+        
+        private PartnerNetworkConnection connectionSentField;
+        
+        private string connectionSentIdField;
+        
+        private QueryResult contactRequestsField;
+        
+        private QueryResult contentDocumentLinksField;
+        
+        private User createdByField;
+        
+        private string createdByIdField;
+        
+        private System.Nullable<System.DateTime> createdDateField;
+        
+        private bool createdDateFieldSpecified;
+        
+        private QueryResult destinationFinanceTransactionsField;
+        
+        private QueryResult duplicateRecordItemsField;
+        
+        private QueryResult feedSubscriptionsForEntityField;
+        
+        private QueryResult financeBalanceSnapshotsField;
+        
+        private QueryResult financeTransactionsField;
+        
+        private QueryResult flowOrchestrationWorkItemsField;
+        
+        private System.Nullable<bool> isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private User lastModifiedByField;
+        
+        private string lastModifiedByIdField;
+        
+        private System.Nullable<System.DateTime> lastModifiedDateField;
+        
+        private bool lastModifiedDateFieldSpecified;
+        
+        private QueryResult lookedUpFromActivitiesField;
+        
+        private string nameField;
+        
+        private QueryResult networkUserHistoryRecentToRecordField;
+        
+        private QueryResult notesField;
+        
+        private QueryResult notesAndAttachmentsField;
+        
+        private QueryResult parentEntitiesField;
+        
+        private QueryResult parentFinanceTransactionsField;
+        
+        private QueryResult processExceptionsField;
+        
+        private QueryResult processInstancesField;
+        
+        private QueryResult processStepsField;
+        
+        private QueryResult recordActionHistoriesField;
+        
+        private QueryResult recordActionsField;
+        
+        private QueryResult recordAssociatedGroupsField;
+        
+        private QueryResult sourceFinanceTransactionsField;
+        
+        private QueryResult surveySubjectEntitiesField;
+        
+        private System.Nullable<System.DateTime> systemModstampField;
+        
+        private bool systemModstampFieldSpecified;
+        
+        private QueryResult topicAssignmentsField;
+        
+        private QueryResult userDefinedLabelAssignmentsField;
+        
+        private UserRecordAccess userRecordAccessField;
+        
+        private System.Nullable<System.DateTime> renrono__Expires__cField;
+        
+        private bool renrono__Expires__cFieldSpecified;
+        
+        private string renrono__Instance_URL__cField;
+        
+        private System.Nullable<System.DateTime> renrono__Issued_At__cField;
+        
+        private bool renrono__Issued_At__cFieldSpecified;
+        
+        private string renrono__OAuth_Service__cField;
+        
+        private renrono__OAuthService__c renrono__OAuth_Service__rField;
+        
+        private string renrono__Owner_Remote_ID__cField;
+        
+        private string renrono__Owner__cField;
+        
+        private User renrono__Owner__rField;
+        
+        private string renrono__Quickbooks_Data_Source__cField;
+        
+        private string renrono__Realm_ID__cField;
+        
+        private string renrono__Refresh_Token__cField;
+        
+        private string renrono__Secret__cField;
+        
+        private string renrono__Token_Overflow__cField;
+        
+        private string renrono__Token_Type__cField;
+        
+        private string renrono__Token__cField;
+        
+        private QueryResult renrono__Update_Queues__rField;
+        
+        private string renrono__Verifier__cField;
+        
+        private System.Nullable<bool> renrono__isAccess__cField;
+        
+        private bool renrono__isAccess__cFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ApprovalSubmissions {
+            get {
+                return this.approvalSubmissionsField;
+            }
+            set {
+                this.approvalSubmissionsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ApprovalWorkItems {
+            get {
+                return this.approvalWorkItemsField;
+            }
+            set {
+                this.approvalWorkItemsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult AttachedContentDocuments {
+            get {
+                return this.attachedContentDocumentsField;
+            }
+            set {
+                this.attachedContentDocumentsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult Attachments {
+            get {
+                return this.attachmentsField;
+            }
+            set {
+                this.attachmentsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult CombinedAttachments {
+            get {
+                return this.combinedAttachmentsField;
+            }
+            set {
+                this.combinedAttachmentsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public PartnerNetworkConnection ConnectionReceived {
+            get {
+                return this.connectionReceivedField;
+            }
+            set {
+                this.connectionReceivedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ConnectionReceivedId {
+            get {
+                return this.connectionReceivedIdField;
+            }
+            set {
+                this.connectionReceivedIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public PartnerNetworkConnection ConnectionSent {
+            get {
+                return this.connectionSentField;
+            }
+            set {
+                this.connectionSentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ConnectionSentId {
+            get {
+                return this.connectionSentIdField;
+            }
+            set {
+                this.connectionSentIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ContactRequests {
+            get {
+                return this.contactRequestsField;
+            }
+            set {
+                this.contactRequestsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ContentDocumentLinks {
+            get {
+                return this.contentDocumentLinksField;
+            }
+            set {
+                this.contentDocumentLinksField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User CreatedBy {
+            get {
+                return this.createdByField;
+            }
+            set {
+                this.createdByField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string CreatedById {
+            get {
+                return this.createdByIdField;
+            }
+            set {
+                this.createdByIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> CreatedDate {
+            get {
+                return this.createdDateField;
+            }
+            set {
+                this.createdDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreatedDateSpecified {
+            get {
+                return this.createdDateFieldSpecified;
+            }
+            set {
+                this.createdDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult DestinationFinanceTransactions {
+            get {
+                return this.destinationFinanceTransactionsField;
+            }
+            set {
+                this.destinationFinanceTransactionsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult DuplicateRecordItems {
+            get {
+                return this.duplicateRecordItemsField;
+            }
+            set {
+                this.duplicateRecordItemsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult FeedSubscriptionsForEntity {
+            get {
+                return this.feedSubscriptionsForEntityField;
+            }
+            set {
+                this.feedSubscriptionsForEntityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult FinanceBalanceSnapshots {
+            get {
+                return this.financeBalanceSnapshotsField;
+            }
+            set {
+                this.financeBalanceSnapshotsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult FinanceTransactions {
+            get {
+                return this.financeTransactionsField;
+            }
+            set {
+                this.financeTransactionsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult FlowOrchestrationWorkItems {
+            get {
+                return this.flowOrchestrationWorkItemsField;
+            }
+            set {
+                this.flowOrchestrationWorkItemsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> IsDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User LastModifiedBy {
+            get {
+                return this.lastModifiedByField;
+            }
+            set {
+                this.lastModifiedByField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string LastModifiedById {
+            get {
+                return this.lastModifiedByIdField;
+            }
+            set {
+                this.lastModifiedByIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> LastModifiedDate {
+            get {
+                return this.lastModifiedDateField;
+            }
+            set {
+                this.lastModifiedDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastModifiedDateSpecified {
+            get {
+                return this.lastModifiedDateFieldSpecified;
+            }
+            set {
+                this.lastModifiedDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult LookedUpFromActivities {
+            get {
+                return this.lookedUpFromActivitiesField;
+            }
+            set {
+                this.lookedUpFromActivitiesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult NetworkUserHistoryRecentToRecord {
+            get {
+                return this.networkUserHistoryRecentToRecordField;
+            }
+            set {
+                this.networkUserHistoryRecentToRecordField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult Notes {
+            get {
+                return this.notesField;
+            }
+            set {
+                this.notesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult NotesAndAttachments {
+            get {
+                return this.notesAndAttachmentsField;
+            }
+            set {
+                this.notesAndAttachmentsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ParentEntities {
+            get {
+                return this.parentEntitiesField;
+            }
+            set {
+                this.parentEntitiesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ParentFinanceTransactions {
+            get {
+                return this.parentFinanceTransactionsField;
+            }
+            set {
+                this.parentFinanceTransactionsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ProcessExceptions {
+            get {
+                return this.processExceptionsField;
+            }
+            set {
+                this.processExceptionsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ProcessInstances {
+            get {
+                return this.processInstancesField;
+            }
+            set {
+                this.processInstancesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ProcessSteps {
+            get {
+                return this.processStepsField;
+            }
+            set {
+                this.processStepsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult RecordActionHistories {
+            get {
+                return this.recordActionHistoriesField;
+            }
+            set {
+                this.recordActionHistoriesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult RecordActions {
+            get {
+                return this.recordActionsField;
+            }
+            set {
+                this.recordActionsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult RecordAssociatedGroups {
+            get {
+                return this.recordAssociatedGroupsField;
+            }
+            set {
+                this.recordAssociatedGroupsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult SourceFinanceTransactions {
+            get {
+                return this.sourceFinanceTransactionsField;
+            }
+            set {
+                this.sourceFinanceTransactionsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult SurveySubjectEntities {
+            get {
+                return this.surveySubjectEntitiesField;
+            }
+            set {
+                this.surveySubjectEntitiesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> SystemModstamp {
+            get {
+                return this.systemModstampField;
+            }
+            set {
+                this.systemModstampField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SystemModstampSpecified {
+            get {
+                return this.systemModstampFieldSpecified;
+            }
+            set {
+                this.systemModstampFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult TopicAssignments {
+            get {
+                return this.topicAssignmentsField;
+            }
+            set {
+                this.topicAssignmentsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult UserDefinedLabelAssignments {
+            get {
+                return this.userDefinedLabelAssignmentsField;
+            }
+            set {
+                this.userDefinedLabelAssignmentsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public UserRecordAccess UserRecordAccess {
+            get {
+                return this.userRecordAccessField;
+            }
+            set {
+                this.userRecordAccessField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> renrono__Expires__c {
+            get {
+                return this.renrono__Expires__cField;
+            }
+            set {
+                this.renrono__Expires__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Expires__cSpecified {
+            get {
+                return this.renrono__Expires__cFieldSpecified;
+            }
+            set {
+                this.renrono__Expires__cFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Instance_URL__c {
+            get {
+                return this.renrono__Instance_URL__cField;
+            }
+            set {
+                this.renrono__Instance_URL__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> renrono__Issued_At__c {
+            get {
+                return this.renrono__Issued_At__cField;
+            }
+            set {
+                this.renrono__Issued_At__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Issued_At__cSpecified {
+            get {
+                return this.renrono__Issued_At__cFieldSpecified;
+            }
+            set {
+                this.renrono__Issued_At__cFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__OAuth_Service__c {
+            get {
+                return this.renrono__OAuth_Service__cField;
+            }
+            set {
+                this.renrono__OAuth_Service__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public renrono__OAuthService__c renrono__OAuth_Service__r {
+            get {
+                return this.renrono__OAuth_Service__rField;
+            }
+            set {
+                this.renrono__OAuth_Service__rField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Owner_Remote_ID__c {
+            get {
+                return this.renrono__Owner_Remote_ID__cField;
+            }
+            set {
+                this.renrono__Owner_Remote_ID__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Owner__c {
+            get {
+                return this.renrono__Owner__cField;
+            }
+            set {
+                this.renrono__Owner__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User renrono__Owner__r {
+            get {
+                return this.renrono__Owner__rField;
+            }
+            set {
+                this.renrono__Owner__rField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Quickbooks_Data_Source__c {
+            get {
+                return this.renrono__Quickbooks_Data_Source__cField;
+            }
+            set {
+                this.renrono__Quickbooks_Data_Source__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Realm_ID__c {
+            get {
+                return this.renrono__Realm_ID__cField;
+            }
+            set {
+                this.renrono__Realm_ID__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Refresh_Token__c {
+            get {
+                return this.renrono__Refresh_Token__cField;
+            }
+            set {
+                this.renrono__Refresh_Token__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Secret__c {
+            get {
+                return this.renrono__Secret__cField;
+            }
+            set {
+                this.renrono__Secret__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Token_Overflow__c {
+            get {
+                return this.renrono__Token_Overflow__cField;
+            }
+            set {
+                this.renrono__Token_Overflow__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Token_Type__c {
+            get {
+                return this.renrono__Token_Type__cField;
+            }
+            set {
+                this.renrono__Token_Type__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Token__c {
+            get {
+                return this.renrono__Token__cField;
+            }
+            set {
+                this.renrono__Token__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult renrono__Update_Queues__r {
+            get {
+                return this.renrono__Update_Queues__rField;
+            }
+            set {
+                this.renrono__Update_Queues__rField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Verifier__c {
+            get {
+                return this.renrono__Verifier__cField;
+            }
+            set {
+                this.renrono__Verifier__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> renrono__isAccess__c {
+            get {
+                return this.renrono__isAccess__cField;
+            }
+            set {
+                this.renrono__isAccess__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__isAccess__cSpecified {
+            get {
+                return this.renrono__isAccess__cFieldSpecified;
+            }
+            set {
+                this.renrono__isAccess__cFieldSpecified = value;
+            }
+        }
+    }
+}

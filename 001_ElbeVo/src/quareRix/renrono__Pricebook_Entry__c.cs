@@ -1,0 +1,988 @@
+namespace ElbeVo.quareRix {
+    using System.Xml.Serialization;
+
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
+public class renrono__Pricebook_Entry__c : sObject {
+        
+        private QueryResult approvalSubmissionsField;
+        
+        private QueryResult approvalWorkItemsField;
+        
+        private QueryResult attachedContentDocumentsField;
+        
+        private QueryResult attachmentsField;
+        
+        private QueryResult combinedAttachmentsField;
+        
+        private PartnerNetworkConnection connectionReceivedField;
+        
+        private string connectionReceivedIdField;
+        
+        private PartnerNetworkConnection connectionSentField;
+        
+        private string connectionSentIdField;
+        
+        private QueryResult contactRequestsField;
+        
+        private QueryResult contentDocumentLinksField;
+        
+        private User createdByField;
+        
+        private string createdByIdField;
+        
+        private System.Nullable<System.DateTime> createdDateField;
+        
+        private bool createdDateFieldSpecified;
+        
+        private QueryResult destinationFinanceTransactionsField;
+        
+        private QueryResult duplicateRecordItemsField;
+        
+        private QueryResult feedSubscriptionsForEntityField;
+        
+        private QueryResult financeBalanceSnapshotsField;
+        
+        private QueryResult financeTransactionsField;
+        
+        private QueryResult flowOrchestrationWorkItemsField;
+        
+        private System.Nullable<bool> isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private User lastModifiedByField;
+        
+        private string lastModifiedByIdField;
+        
+        private System.Nullable<System.DateTime> lastModifiedDateField;
+        
+        private bool lastModifiedDateFieldSpecified;
+        
+        private QueryResult lookedUpFromActivitiesField;
+        
+        private string nameField;
+        
+        private QueryResult networkUserHistoryRecentToRecordField;
+        
+        private QueryResult notesField;
+        
+        private QueryResult notesAndAttachmentsField;
+        
+        private QueryResult parentEntitiesField;
+        
+        private QueryResult parentFinanceTransactionsField;
+        
+        private QueryResult processExceptionsField;
+        
+        private QueryResult processInstancesField;
+        
+        private QueryResult processStepsField;
+        
+        private QueryResult recordActionHistoriesField;
+        
+        private QueryResult recordActionsField;
+        
+        private QueryResult recordAssociatedGroupsField;
+        
+        private QueryResult sourceFinanceTransactionsField;
+        
+        private QueryResult surveySubjectEntitiesField;
+        
+        private System.Nullable<System.DateTime> systemModstampField;
+        
+        private bool systemModstampFieldSpecified;
+        
+        private QueryResult topicAssignmentsField;
+        
+        private QueryResult userDefinedLabelAssignmentsField;
+        
+        private UserRecordAccess userRecordAccessField;
+        
+        private string renrono__Data_Migration_ID__cField;
+        
+        private System.Nullable<double> renrono__Default_Markup__cField;
+        
+        private bool renrono__Default_Markup__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Default_Price__cField;
+        
+        private bool renrono__Default_Price__cFieldSpecified;
+        
+        private string renrono__Legacy_ID__cField;
+        
+        private System.Nullable<double> renrono__Markup__cField;
+        
+        private bool renrono__Markup__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Price__cField;
+        
+        private bool renrono__Price__cFieldSpecified;
+        
+        private string renrono__Pricebook__cField;
+        
+        private renrono__Pricebook__c renrono__Pricebook__rField;
+        
+        private string renrono__Product__cField;
+        
+        private renrono__Product__c renrono__Product__rField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ApprovalSubmissions
+        {
+            get
+            {
+                return this.approvalSubmissionsField;
+            }
+            set
+            {
+                this.approvalSubmissionsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ApprovalWorkItems
+        {
+            get
+            {
+                return this.approvalWorkItemsField;
+            }
+            set
+            {
+                this.approvalWorkItemsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult AttachedContentDocuments
+        {
+            get
+            {
+                return this.attachedContentDocumentsField;
+            }
+            set
+            {
+                this.attachedContentDocumentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult Attachments
+        {
+            get
+            {
+                return this.attachmentsField;
+            }
+            set
+            {
+                this.attachmentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult CombinedAttachments
+        {
+            get
+            {
+                return this.combinedAttachmentsField;
+            }
+            set
+            {
+                this.combinedAttachmentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public PartnerNetworkConnection ConnectionReceived
+        {
+            get
+            {
+                return this.connectionReceivedField;
+            }
+            set
+            {
+                this.connectionReceivedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ConnectionReceivedId
+        {
+            get
+            {
+                return this.connectionReceivedIdField;
+            }
+            set
+            {
+                this.connectionReceivedIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public PartnerNetworkConnection ConnectionSent
+        {
+            get
+            {
+                return this.connectionSentField;
+            }
+            set
+            {
+                this.connectionSentField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ConnectionSentId
+        {
+            get
+            {
+                return this.connectionSentIdField;
+            }
+            set
+            {
+                this.connectionSentIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ContactRequests
+        {
+            get
+            {
+                return this.contactRequestsField;
+            }
+            set
+            {
+                this.contactRequestsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ContentDocumentLinks
+        {
+            get
+            {
+                return this.contentDocumentLinksField;
+            }
+            set
+            {
+                this.contentDocumentLinksField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User CreatedBy
+        {
+            get
+            {
+                return this.createdByField;
+            }
+            set
+            {
+                this.createdByField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string CreatedById
+        {
+            get
+            {
+                return this.createdByIdField;
+            }
+            set
+            {
+                this.createdByIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> CreatedDate
+        {
+            get
+            {
+                return this.createdDateField;
+            }
+            set
+            {
+                this.createdDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreatedDateSpecified
+        {
+            get
+            {
+                return this.createdDateFieldSpecified;
+            }
+            set
+            {
+                this.createdDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult DestinationFinanceTransactions
+        {
+            get
+            {
+                return this.destinationFinanceTransactionsField;
+            }
+            set
+            {
+                this.destinationFinanceTransactionsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult DuplicateRecordItems
+        {
+            get
+            {
+                return this.duplicateRecordItemsField;
+            }
+            set
+            {
+                this.duplicateRecordItemsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult FeedSubscriptionsForEntity
+        {
+            get
+            {
+                return this.feedSubscriptionsForEntityField;
+            }
+            set
+            {
+                this.feedSubscriptionsForEntityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult FinanceBalanceSnapshots
+        {
+            get
+            {
+                return this.financeBalanceSnapshotsField;
+            }
+            set
+            {
+                this.financeBalanceSnapshotsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult FinanceTransactions
+        {
+            get
+            {
+                return this.financeTransactionsField;
+            }
+            set
+            {
+                this.financeTransactionsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult FlowOrchestrationWorkItems
+        {
+            get
+            {
+                return this.flowOrchestrationWorkItemsField;
+            }
+            set
+            {
+                this.flowOrchestrationWorkItemsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> IsDeleted
+        {
+            get
+            {
+                return this.isDeletedField;
+            }
+            set
+            {
+                this.isDeletedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsDeletedSpecified
+        {
+            get
+            {
+                return this.isDeletedFieldSpecified;
+            }
+            set
+            {
+                this.isDeletedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User LastModifiedBy
+        {
+            get
+            {
+                return this.lastModifiedByField;
+            }
+            set
+            {
+                this.lastModifiedByField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string LastModifiedById
+        {
+            get
+            {
+                return this.lastModifiedByIdField;
+            }
+            set
+            {
+                this.lastModifiedByIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> LastModifiedDate
+        {
+            get
+            {
+                return this.lastModifiedDateField;
+            }
+            set
+            {
+                this.lastModifiedDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastModifiedDateSpecified
+        {
+            get
+            {
+                return this.lastModifiedDateFieldSpecified;
+            }
+            set
+            {
+                this.lastModifiedDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult LookedUpFromActivities
+        {
+            get
+            {
+                return this.lookedUpFromActivitiesField;
+            }
+            set
+            {
+                this.lookedUpFromActivitiesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult NetworkUserHistoryRecentToRecord
+        {
+            get
+            {
+                return this.networkUserHistoryRecentToRecordField;
+            }
+            set
+            {
+                this.networkUserHistoryRecentToRecordField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult Notes
+        {
+            get
+            {
+                return this.notesField;
+            }
+            set
+            {
+                this.notesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult NotesAndAttachments
+        {
+            get
+            {
+                return this.notesAndAttachmentsField;
+            }
+            set
+            {
+                this.notesAndAttachmentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ParentEntities
+        {
+            get
+            {
+                return this.parentEntitiesField;
+            }
+            set
+            {
+                this.parentEntitiesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ParentFinanceTransactions
+        {
+            get
+            {
+                return this.parentFinanceTransactionsField;
+            }
+            set
+            {
+                this.parentFinanceTransactionsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ProcessExceptions
+        {
+            get
+            {
+                return this.processExceptionsField;
+            }
+            set
+            {
+                this.processExceptionsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ProcessInstances
+        {
+            get
+            {
+                return this.processInstancesField;
+            }
+            set
+            {
+                this.processInstancesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ProcessSteps
+        {
+            get
+            {
+                return this.processStepsField;
+            }
+            set
+            {
+                this.processStepsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult RecordActionHistories
+        {
+            get
+            {
+                return this.recordActionHistoriesField;
+            }
+            set
+            {
+                this.recordActionHistoriesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult RecordActions
+        {
+            get
+            {
+                return this.recordActionsField;
+            }
+            set
+            {
+                this.recordActionsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult RecordAssociatedGroups
+        {
+            get
+            {
+                return this.recordAssociatedGroupsField;
+            }
+            set
+            {
+                this.recordAssociatedGroupsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult SourceFinanceTransactions
+        {
+            get
+            {
+                return this.sourceFinanceTransactionsField;
+            }
+            set
+            {
+                this.sourceFinanceTransactionsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult SurveySubjectEntities
+        {
+            get
+            {
+                return this.surveySubjectEntitiesField;
+            }
+            set
+            {
+                this.surveySubjectEntitiesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> SystemModstamp
+        {
+            get
+            {
+                return this.systemModstampField;
+            }
+            set
+            {
+                this.systemModstampField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SystemModstampSpecified
+        {
+            get
+            {
+                return this.systemModstampFieldSpecified;
+            }
+            set
+            {
+                this.systemModstampFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult TopicAssignments
+        {
+            get
+            {
+                return this.topicAssignmentsField;
+            }
+            set
+            {
+                this.topicAssignmentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult UserDefinedLabelAssignments
+        {
+            get
+            {
+                return this.userDefinedLabelAssignmentsField;
+            }
+            set
+            {
+                this.userDefinedLabelAssignmentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public UserRecordAccess UserRecordAccess
+        {
+            get
+            {
+                return this.userRecordAccessField;
+            }
+            set
+            {
+                this.userRecordAccessField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Data_Migration_ID__c
+        {
+            get
+            {
+                return this.renrono__Data_Migration_ID__cField;
+            }
+            set
+            {
+                this.renrono__Data_Migration_ID__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Default_Markup__c
+        {
+            get
+            {
+                return this.renrono__Default_Markup__cField;
+            }
+            set
+            {
+                this.renrono__Default_Markup__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Default_Markup__cSpecified
+        {
+            get
+            {
+                return this.renrono__Default_Markup__cFieldSpecified;
+            }
+            set
+            {
+                this.renrono__Default_Markup__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Default_Price__c
+        {
+            get
+            {
+                return this.renrono__Default_Price__cField;
+            }
+            set
+            {
+                this.renrono__Default_Price__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Default_Price__cSpecified
+        {
+            get
+            {
+                return this.renrono__Default_Price__cFieldSpecified;
+            }
+            set
+            {
+                this.renrono__Default_Price__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Legacy_ID__c
+        {
+            get
+            {
+                return this.renrono__Legacy_ID__cField;
+            }
+            set
+            {
+                this.renrono__Legacy_ID__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Markup__c
+        {
+            get
+            {
+                return this.renrono__Markup__cField;
+            }
+            set
+            {
+                this.renrono__Markup__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Markup__cSpecified
+        {
+            get
+            {
+                return this.renrono__Markup__cFieldSpecified;
+            }
+            set
+            {
+                this.renrono__Markup__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Price__c
+        {
+            get
+            {
+                return this.renrono__Price__cField;
+            }
+            set
+            {
+                this.renrono__Price__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Price__cSpecified
+        {
+            get
+            {
+                return this.renrono__Price__cFieldSpecified;
+            }
+            set
+            {
+                this.renrono__Price__cFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Pricebook__c
+        {
+            get
+            {
+                return this.renrono__Pricebook__cField;
+            }
+            set
+            {
+                this.renrono__Pricebook__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public renrono__Pricebook__c renrono__Pricebook__r
+        {
+            get
+            {
+                return this.renrono__Pricebook__rField;
+            }
+            set
+            {
+                this.renrono__Pricebook__rField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Product__c
+        {
+            get
+            {
+                return this.renrono__Product__cField;
+            }
+            set
+            {
+                this.renrono__Product__cField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public renrono__Product__c renrono__Product__r
+        {
+            get
+            {
+                return this.renrono__Product__rField;
+            }
+            set
+            {
+                this.renrono__Product__rField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,684 @@
+namespace ElbeVo.quareRix {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
+    public class renrono__System_Settings__c : sObject {
+        
+        private QueryResult approvalSubmissionsField;
+        
+        private QueryResult approvalWorkItemsField;
+        
+        private QueryResult attachedContentDocumentsField;
+        
+        private QueryResult combinedAttachmentsField;
+        
+        private QueryResult contactRequestsField;
+        
+        private QueryResult contentDocumentLinksField;
+        
+        private User createdByField;
+        
+        private string createdByIdField;
+        
+        private System.Nullable<System.DateTime> createdDateField;
+        
+        private bool createdDateFieldSpecified;
+        
+        private QueryResult destinationFinanceTransactionsField;
+        
+        private QueryResult duplicateRecordItemsField;
+        
+        private QueryResult feedSubscriptionsForEntityField;
+        
+        private QueryResult financeBalanceSnapshotsField;
+        
+        private QueryResult financeTransactionsField;
+        
+        private QueryResult flowOrchestrationWorkItemsField;
+        
+        private System.Nullable<bool> isDeletedField;
+        
+        private bool isDeletedFieldSpecified;
+        
+        private User lastModifiedByField;
+        
+        private string lastModifiedByIdField;
+        
+        private System.Nullable<System.DateTime> lastModifiedDateField;
+        
+        private bool lastModifiedDateFieldSpecified;
+        
+        private QueryResult lookedUpFromActivitiesField;
+        
+        private string nameField;
+        
+        private QueryResult networkUserHistoryRecentToRecordField;
+        
+        private QueryResult parentEntitiesField;
+        
+        private QueryResult parentFinanceTransactionsField;
+        
+        private QueryResult processExceptionsField;
+        
+        private QueryResult processInstancesField;
+        
+        private QueryResult processStepsField;
+        
+        private QueryResult recordActionHistoriesField;
+        
+        private QueryResult recordActionsField;
+        
+        private QueryResult recordAssociatedGroupsField;
+        
+        private sObject setupOwnerField;
+        
+        private string setupOwnerIdField;
+        
+        private QueryResult sourceFinanceTransactionsField;
+        
+        private QueryResult surveySubjectEntitiesField;
+        
+        private System.Nullable<System.DateTime> systemModstampField;
+        
+        private bool systemModstampFieldSpecified;
+        
+        private QueryResult topicAssignmentsField;
+        
+        private QueryResult userDefinedLabelAssignmentsField;
+        
+        private UserRecordAccess userRecordAccessField;
+        
+        private string renrono__Existing_Database_Source_Name__cField;
+        
+        private string renrono__First_Time_Setup_Last_Page__cField;
+        
+        private string renrono__First_Time_Setup_User_ID__cField;
+        
+        private System.Nullable<System.DateTime> renrono__Global_Trigger_Bypass__cField;
+        
+        private bool renrono__Global_Trigger_Bypass__cFieldSpecified;
+        
+        private System.Nullable<double> renrono__Next_Staff_Calendar_Color_Index__cField;
+        
+        private bool renrono__Next_Staff_Calendar_Color_Index__cFieldSpecified;
+        
+        private string renrono__Org_Domain_URL__cField;
+        
+        private System.Nullable<bool> renrono__Real_Time_Geocoding__cField;
+        
+        private bool renrono__Real_Time_Geocoding__cFieldSpecified;
+        
+        private string renrono__Reply_To_Email_Address_ID__cField;
+        
+        private string renrono__Reply_To_Email_Address__cField;
+        
+        private string renrono__Smarty_Streets_Auth_ID__cField;
+        
+        private string renrono__Smarty_Streets_Auth_Token__cField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ApprovalSubmissions {
+            get {
+                return this.approvalSubmissionsField;
+            }
+            set {
+                this.approvalSubmissionsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ApprovalWorkItems {
+            get {
+                return this.approvalWorkItemsField;
+            }
+            set {
+                this.approvalWorkItemsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult AttachedContentDocuments {
+            get {
+                return this.attachedContentDocumentsField;
+            }
+            set {
+                this.attachedContentDocumentsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult CombinedAttachments {
+            get {
+                return this.combinedAttachmentsField;
+            }
+            set {
+                this.combinedAttachmentsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ContactRequests {
+            get {
+                return this.contactRequestsField;
+            }
+            set {
+                this.contactRequestsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ContentDocumentLinks {
+            get {
+                return this.contentDocumentLinksField;
+            }
+            set {
+                this.contentDocumentLinksField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User CreatedBy {
+            get {
+                return this.createdByField;
+            }
+            set {
+                this.createdByField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string CreatedById {
+            get {
+                return this.createdByIdField;
+            }
+            set {
+                this.createdByIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> CreatedDate {
+            get {
+                return this.createdDateField;
+            }
+            set {
+                this.createdDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreatedDateSpecified {
+            get {
+                return this.createdDateFieldSpecified;
+            }
+            set {
+                this.createdDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult DestinationFinanceTransactions {
+            get {
+                return this.destinationFinanceTransactionsField;
+            }
+            set {
+                this.destinationFinanceTransactionsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult DuplicateRecordItems {
+            get {
+                return this.duplicateRecordItemsField;
+            }
+            set {
+                this.duplicateRecordItemsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult FeedSubscriptionsForEntity {
+            get {
+                return this.feedSubscriptionsForEntityField;
+            }
+            set {
+                this.feedSubscriptionsForEntityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult FinanceBalanceSnapshots {
+            get {
+                return this.financeBalanceSnapshotsField;
+            }
+            set {
+                this.financeBalanceSnapshotsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult FinanceTransactions {
+            get {
+                return this.financeTransactionsField;
+            }
+            set {
+                this.financeTransactionsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult FlowOrchestrationWorkItems {
+            get {
+                return this.flowOrchestrationWorkItemsField;
+            }
+            set {
+                this.flowOrchestrationWorkItemsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> IsDeleted {
+            get {
+                return this.isDeletedField;
+            }
+            set {
+                this.isDeletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsDeletedSpecified {
+            get {
+                return this.isDeletedFieldSpecified;
+            }
+            set {
+                this.isDeletedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public User LastModifiedBy {
+            get {
+                return this.lastModifiedByField;
+            }
+            set {
+                this.lastModifiedByField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string LastModifiedById {
+            get {
+                return this.lastModifiedByIdField;
+            }
+            set {
+                this.lastModifiedByIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> LastModifiedDate {
+            get {
+                return this.lastModifiedDateField;
+            }
+            set {
+                this.lastModifiedDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastModifiedDateSpecified {
+            get {
+                return this.lastModifiedDateFieldSpecified;
+            }
+            set {
+                this.lastModifiedDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult LookedUpFromActivities {
+            get {
+                return this.lookedUpFromActivitiesField;
+            }
+            set {
+                this.lookedUpFromActivitiesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult NetworkUserHistoryRecentToRecord {
+            get {
+                return this.networkUserHistoryRecentToRecordField;
+            }
+            set {
+                this.networkUserHistoryRecentToRecordField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ParentEntities {
+            get {
+                return this.parentEntitiesField;
+            }
+            set {
+                this.parentEntitiesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ParentFinanceTransactions {
+            get {
+                return this.parentFinanceTransactionsField;
+            }
+            set {
+                this.parentFinanceTransactionsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ProcessExceptions {
+            get {
+                return this.processExceptionsField;
+            }
+            set {
+                this.processExceptionsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ProcessInstances {
+            get {
+                return this.processInstancesField;
+            }
+            set {
+                this.processInstancesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult ProcessSteps {
+            get {
+                return this.processStepsField;
+            }
+            set {
+                this.processStepsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult RecordActionHistories {
+            get {
+                return this.recordActionHistoriesField;
+            }
+            set {
+                this.recordActionHistoriesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult RecordActions {
+            get {
+                return this.recordActionsField;
+            }
+            set {
+                this.recordActionsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult RecordAssociatedGroups {
+            get {
+                return this.recordAssociatedGroupsField;
+            }
+            set {
+                this.recordAssociatedGroupsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public sObject SetupOwner {
+            get {
+                return this.setupOwnerField;
+            }
+            set {
+                this.setupOwnerField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string SetupOwnerId {
+            get {
+                return this.setupOwnerIdField;
+            }
+            set {
+                this.setupOwnerIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult SourceFinanceTransactions {
+            get {
+                return this.sourceFinanceTransactionsField;
+            }
+            set {
+                this.sourceFinanceTransactionsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult SurveySubjectEntities {
+            get {
+                return this.surveySubjectEntitiesField;
+            }
+            set {
+                this.surveySubjectEntitiesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> SystemModstamp {
+            get {
+                return this.systemModstampField;
+            }
+            set {
+                this.systemModstampField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SystemModstampSpecified {
+            get {
+                return this.systemModstampFieldSpecified;
+            }
+            set {
+                this.systemModstampFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult TopicAssignments {
+            get {
+                return this.topicAssignmentsField;
+            }
+            set {
+                this.topicAssignmentsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public QueryResult UserDefinedLabelAssignments {
+            get {
+                return this.userDefinedLabelAssignmentsField;
+            }
+            set {
+                this.userDefinedLabelAssignmentsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public UserRecordAccess UserRecordAccess {
+            get {
+                return this.userRecordAccessField;
+            }
+            set {
+                this.userRecordAccessField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Existing_Database_Source_Name__c {
+            get {
+                return this.renrono__Existing_Database_Source_Name__cField;
+            }
+            set {
+                this.renrono__Existing_Database_Source_Name__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__First_Time_Setup_Last_Page__c {
+            get {
+                return this.renrono__First_Time_Setup_Last_Page__cField;
+            }
+            set {
+                this.renrono__First_Time_Setup_Last_Page__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__First_Time_Setup_User_ID__c {
+            get {
+                return this.renrono__First_Time_Setup_User_ID__cField;
+            }
+            set {
+                this.renrono__First_Time_Setup_User_ID__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> renrono__Global_Trigger_Bypass__c {
+            get {
+                return this.renrono__Global_Trigger_Bypass__cField;
+            }
+            set {
+                this.renrono__Global_Trigger_Bypass__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Global_Trigger_Bypass__cSpecified {
+            get {
+                return this.renrono__Global_Trigger_Bypass__cFieldSpecified;
+            }
+            set {
+                this.renrono__Global_Trigger_Bypass__cFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> renrono__Next_Staff_Calendar_Color_Index__c {
+            get {
+                return this.renrono__Next_Staff_Calendar_Color_Index__cField;
+            }
+            set {
+                this.renrono__Next_Staff_Calendar_Color_Index__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Next_Staff_Calendar_Color_Index__cSpecified {
+            get {
+                return this.renrono__Next_Staff_Calendar_Color_Index__cFieldSpecified;
+            }
+            set {
+                this.renrono__Next_Staff_Calendar_Color_Index__cFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Org_Domain_URL__c {
+            get {
+                return this.renrono__Org_Domain_URL__cField;
+            }
+            set {
+                this.renrono__Org_Domain_URL__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> renrono__Real_Time_Geocoding__c {
+            get {
+                return this.renrono__Real_Time_Geocoding__cField;
+            }
+            set {
+                this.renrono__Real_Time_Geocoding__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renrono__Real_Time_Geocoding__cSpecified {
+            get {
+                return this.renrono__Real_Time_Geocoding__cFieldSpecified;
+            }
+            set {
+                this.renrono__Real_Time_Geocoding__cFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Reply_To_Email_Address_ID__c {
+            get {
+                return this.renrono__Reply_To_Email_Address_ID__cField;
+            }
+            set {
+                this.renrono__Reply_To_Email_Address_ID__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Reply_To_Email_Address__c {
+            get {
+                return this.renrono__Reply_To_Email_Address__cField;
+            }
+            set {
+                this.renrono__Reply_To_Email_Address__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Smarty_Streets_Auth_ID__c {
+            get {
+                return this.renrono__Smarty_Streets_Auth_ID__cField;
+            }
+            set {
+                this.renrono__Smarty_Streets_Auth_ID__cField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string renrono__Smarty_Streets_Auth_Token__c {
+            get {
+                return this.renrono__Smarty_Streets_Auth_Token__cField;
+            }
+            set {
+                this.renrono__Smarty_Streets_Auth_Token__cField = value;
+            }
+        }
+    }
+}
