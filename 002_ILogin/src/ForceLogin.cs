@@ -85,7 +85,7 @@ namespace ILogin
         public Session Logon() {
             // Thrown before any network call, tagged MissingUserInformation so callers can tell
             // absent details from a refused sign-in.
-            if (displayName == string.Empty || myDomainUrl == string.Empty || consumerKey == string.Empty || consumerSecret == string.Empty) {
+            if (string.IsNullOrEmpty(displayName) || string.IsNullOrEmpty(myDomainUrl) || string.IsNullOrEmpty(consumerKey) || string.IsNullOrEmpty(consumerSecret)) {
                 throw new LogonException("You are missing login information. Check the Display Name, My Domain URL, Consumer Key, and Consumer Secret.") { Type = LogonException.LogonExceptionType.MissingUserInformation };
             }
 
