@@ -2,6 +2,179 @@ namespace ElbeVo.brideBex {
     using System.Xml.Serialization;
 
     public partial class MutingPermissionSet : sObject {
+        
+        private System.Nullable<bool> permissionsTransferAnyEntityField;
+        
+        private bool permissionsTransferAnyEntityFieldSpecified;
+        
+        private System.Nullable<bool> permissionsTransferAnyLeadField;
+        
+        private bool permissionsTransferAnyLeadFieldSpecified;
+        
+        private System.Nullable<bool> permissionsTwoFactorApiField;
+        
+        private bool permissionsTwoFactorApiFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseAssistantDialogField;
+        
+        private bool permissionsUseAssistantDialogFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseMySearchField;
+        
+        private bool permissionsUseMySearchFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseServicePartReturnField;
+        
+        private bool permissionsUseServicePartReturnFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseTeamReassignWizardsField;
+        
+        private bool permissionsUseTeamReassignWizardsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseTeamsForItSrvcsField;
+        
+        private bool permissionsUseTeamsForItSrvcsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseWebLinkField;
+        
+        private bool permissionsUseWebLinkFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUserCanDeployStoreField;
+        
+        private bool permissionsUserCanDeployStoreFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUserInteractionInsightsField;
+        
+        private bool permissionsUserInteractionInsightsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAccessPoliciesField;
+        
+        private bool permissionsViewAccessPoliciesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAllActivitiesField;
+        
+        private bool permissionsViewAllActivitiesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAllCustomSettingsField;
+        
+        private bool permissionsViewAllCustomSettingsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAllDataField;
+        
+        private bool permissionsViewAllDataFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAllFieldsGlobalField;
+        
+        private bool permissionsViewAllFieldsGlobalFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAllForeignKeyNamesField;
+        
+        private bool permissionsViewAllForeignKeyNamesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAllPolicyCenterPoliciesField;
+        
+        private bool permissionsViewAllPolicyCenterPoliciesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAllUsersField;
+        
+        private bool permissionsViewAllUsersFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAnomalyEventsField;
+        
+        private bool permissionsViewAnomalyEventsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewClientSecretField;
+        
+        private bool permissionsViewClientSecretFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewContentTaxonomyField;
+        
+        private bool permissionsViewContentTaxonomyFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewDataAssessmentField;
+        
+        private bool permissionsViewDataAssessmentFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewDataCategoriesField;
+        
+        private bool permissionsViewDataCategoriesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewDataLeakageEventsField;
+        
+        private bool permissionsViewDataLeakageEventsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewDeveloperNameField;
+        
+        private bool permissionsViewDeveloperNameFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewEncryptedDataField;
+        
+        private bool permissionsViewEncryptedDataFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewEventLogFilesField;
+        
+        private bool permissionsViewEventLogFilesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewHealthCheckField;
+        
+        private bool permissionsViewHealthCheckFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewHelpLinkField;
+        
+        private bool permissionsViewHelpLinkFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewMyTeamsDashboardsField;
+        
+        private bool permissionsViewMyTeamsDashboardsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewOrchestrationsInAutomAppField;
+        
+        private bool permissionsViewOrchestrationsInAutomAppFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewPlatformEventsField;
+        
+        private bool permissionsViewPlatformEventsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewPrivateStaticResourcesField;
+        
+        private bool permissionsViewPrivateStaticResourcesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewPublicDashboardsField;
+        
+        private bool permissionsViewPublicDashboardsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewPublicReportsField;
+        
+        private bool permissionsViewPublicReportsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewRecommendationsField;
+        
+        private bool permissionsViewRecommendationsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewRestrictionAndScopingRulesField;
+        
+        private bool permissionsViewRestrictionAndScopingRulesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewRolesField;
+        
+        private bool permissionsViewRolesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewSetupField;
+        
+        private bool permissionsViewSetupFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewShieldAppField;
+        
+        private bool permissionsViewShieldAppFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewUserPIIField;
+        
+        private bool permissionsViewUserPIIFieldSpecified;
+        
+        private System.Nullable<System.DateTime> systemModstampField;
+        
+        private bool systemModstampFieldSpecified;
+        
         /// <summary>
         /// Three states are possible on the wire. If the Specified flag is false, the element is
         /// omitted. If the flag is true and this value is null, the element is written as

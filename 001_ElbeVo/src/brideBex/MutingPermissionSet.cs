@@ -1,5 +1,236 @@
 namespace ElbeVo.brideBex {
     public partial class MutingPermissionSet : sObject {
+        
+        private System.Nullable<bool> permissionsManageDashbdsInPubFoldersField;
+        
+        private bool permissionsManageDashbdsInPubFoldersFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageDataCategoriesField;
+        
+        private bool permissionsManageDataCategoriesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageDataIntegrationsField;
+        
+        private bool permissionsManageDataIntegrationsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageDataspaceScopeField;
+        
+        private bool permissionsManageDataspaceScopeFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageDynamicDashboardsField;
+        
+        private bool permissionsManageDynamicDashboardsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageEmailClientConfigField;
+        
+        private bool permissionsManageEmailClientConfigFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageExchangeConfigField;
+        
+        private bool permissionsManageExchangeConfigFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageExternalConnectionsField;
+        
+        private bool permissionsManageExternalConnectionsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageFilesAndAttachmentsField;
+        
+        private bool permissionsManageFilesAndAttachmentsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageHealthCheckField;
+        
+        private bool permissionsManageHealthCheckFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageHubConnectionsField;
+        
+        private bool permissionsManageHubConnectionsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageIntegrationConnectionsField;
+        
+        private bool permissionsManageIntegrationConnectionsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageInteractionField;
+        
+        private bool permissionsManageInteractionFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageInternalUsersField;
+        
+        private bool permissionsManageInternalUsersFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageIpAddressesField;
+        
+        private bool permissionsManageIpAddressesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageKnowledgeField;
+        
+        private bool permissionsManageKnowledgeFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageKnowledgeImportExportField;
+        
+        private bool permissionsManageKnowledgeImportExportFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageLeadsField;
+        
+        private bool permissionsManageLeadsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageLearningReportingField;
+        
+        private bool permissionsManageLearningReportingFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageLoginAccessPoliciesField;
+        
+        private bool permissionsManageLoginAccessPoliciesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageMobileField;
+        
+        private bool permissionsManageMobileFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageNamedCredentialsField;
+        
+        private bool permissionsManageNamedCredentialsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageNetworksField;
+        
+        private bool permissionsManageNetworksFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageOrchInstsAndWorkItemsField;
+        
+        private bool permissionsManageOrchInstsAndWorkItemsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageOrchestrationRunsField;
+        
+        private bool permissionsManageOrchestrationRunsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManagePartnerNetConnField;
+        
+        private bool permissionsManagePartnerNetConnFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManagePasswordPoliciesField;
+        
+        private bool permissionsManagePasswordPoliciesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageProfilesPermissionsetsField;
+        
+        private bool permissionsManageProfilesPermissionsetsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManagePropositionsField;
+        
+        private bool permissionsManagePropositionsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManagePvtRptsAndDashbdsField;
+        
+        private bool permissionsManagePvtRptsAndDashbdsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageRecommendationStrategiesField;
+        
+        private bool permissionsManageRecommendationStrategiesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageReleaseUpdatesField;
+        
+        private bool permissionsManageReleaseUpdatesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageRemoteAccessField;
+        
+        private bool permissionsManageRemoteAccessFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageReportsInPubFoldersField;
+        
+        private bool permissionsManageReportsInPubFoldersFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageRolesField;
+        
+        private bool permissionsManageRolesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageSearchPromotionRulesField;
+        
+        private bool permissionsManageSearchPromotionRulesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageSelfServiceField;
+        
+        private bool permissionsManageSelfServiceFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageSessionPermissionSetsField;
+        
+        private bool permissionsManageSessionPermissionSetsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageSharingField;
+        
+        private bool permissionsManageSharingFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageSolutionsField;
+        
+        private bool permissionsManageSolutionsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageSubscriptionsField;
+        
+        private bool permissionsManageSubscriptionsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageSurveysField;
+        
+        private bool permissionsManageSurveysFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageSynonymsField;
+        
+        private bool permissionsManageSynonymsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageTwoFactorField;
+        
+        private bool permissionsManageTwoFactorFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageUnlistedGroupsField;
+        
+        private bool permissionsManageUnlistedGroupsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageUsersField;
+        
+        private bool permissionsManageUsersFieldSpecified;
+        
+        private System.Nullable<bool> permissionsMassInlineEditField;
+        
+        private bool permissionsMassInlineEditFieldSpecified;
+        
+        private System.Nullable<bool> permissionsMergeTopicsField;
+        
+        private bool permissionsMergeTopicsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsMetadataStudioUserField;
+        
+        private bool permissionsMetadataStudioUserFieldSpecified;
+        
+        private System.Nullable<bool> permissionsMngBenVerfForAssistiveAgntField;
+        
+        private bool permissionsMngBenVerfForAssistiveAgntFieldSpecified;
+        
+        private System.Nullable<bool> permissionsModerateChatterField;
+        
+        private bool permissionsModerateChatterFieldSpecified;
+        
+        private System.Nullable<bool> permissionsModerateNetworkUsersField;
+        
+        private bool permissionsModerateNetworkUsersFieldSpecified;
+        
+        private System.Nullable<bool> permissionsModifyAccessAllowPoliciesField;
+        
+        private bool permissionsModifyAccessAllowPoliciesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsModifyAccessDenyPoliciesField;
+        
+        private bool permissionsModifyAccessDenyPoliciesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsModifyAllDataField;
+        
+        private bool permissionsModifyAllDataFieldSpecified;
+        
+        private System.Nullable<bool> permissionsModifyAllPolicyCenterPoliciesField;
+        
+        private bool permissionsModifyAllPolicyCenterPoliciesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsModifyDataClassificationField;
+        
+        private bool permissionsModifyDataClassificationFieldSpecified;
+        
+        private System.Nullable<bool> permissionsModifyMetadataField;
+        
         /// <summary>
         /// The XML serializer writes this element only while
         /// PermissionsManageDashbdsInPubFoldersSpecified is true. Assigning a value here leaves

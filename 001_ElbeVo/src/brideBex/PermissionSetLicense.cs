@@ -227,10 +227,25 @@ namespace ElbeVo.brideBex {
 
         private bool maximumPermissionsCanEditPromptsFieldSpecified;
 
+        /// <summary>
+        /// Each permission below is stored as a pair of fields: a nullable value and a plain bool
+        /// switch that says whether the value takes part in the XML. The value alone cannot say
+        /// this, because null is itself a value that can be sent. Without the switch, "leave this
+        /// permission out" could not be told apart from "send it as nil".
+        /// </summary>
         private System.Nullable<bool> maximumPermissionsCanInsertFeedSystemFieldsField;
 
+        /// <summary>
+        /// This switch starts false, like every bool field, so a new instance writes none of these
+        /// permissions until a caller turns the matching switch on. Setting the value alone never
+        /// changes it.
+        /// </summary>
         private bool maximumPermissionsCanInsertFeedSystemFieldsFieldSpecified;
 
+        /// <summary>
+        /// This pair follows the same rules as the one above. Changing the value and changing the
+        /// switch are separate steps, and a caller who wants the value written must do both.
+        /// </summary>
         private System.Nullable<bool> maximumPermissionsCanUpdateEmailMessageField;
 
         private bool maximumPermissionsCanUpdateEmailMessageFieldSpecified;
@@ -243,6 +258,11 @@ namespace ElbeVo.brideBex {
 
         private bool maximumPermissionsCanVerifyCommentFieldSpecified;
 
+        /// <summary>
+        /// The Cdc, Chatter, Create and DigitalLending groups are laid out as separate pairs, not
+        /// as grouped objects. Each one is written or left out on its own, so turning on one switch
+        /// in a group does not bring its neighbours along.
+        /// </summary>
         private System.Nullable<bool> maximumPermissionsCdcReportingCreateReportsField;
 
         private bool maximumPermissionsCdcReportingCreateReportsFieldSpecified;
@@ -427,6 +447,11 @@ namespace ElbeVo.brideBex {
 
         private bool maximumPermissionsEditBrandTemplatesFieldSpecified;
 
+        /// <summary>
+        /// This is the last declared pair. Any new permission needs both a nullable field and its
+        /// bool switch, plus the two properties that expose them. If the switch property is missing
+        /// or misnamed, the serializer writes the element every time.
+        /// </summary>
         private System.Nullable<bool> maximumPermissionsEditCaseCommentsField;
 
         private bool maximumPermissionsEditCaseCommentsFieldSpecified;
