@@ -1,5 +1,52 @@
 namespace ElbeVo.Tooling {
     /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9221.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="SforceServiceBinding", Namespace="urn:tooling.soap.sforce.com")]
+    public partial class SforceServiceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private SessionHeader sessionHeaderValueField;
+        
+        /// <remarks/>
+        public SforceServiceService() {
+            this.Url = "https://login.salesforce.com/services/Soap/T/65.0";
+        }
+        
+        /// <remarks/>
+        public SessionHeader SessionHeaderValue {
+            get {
+                return this.sessionHeaderValueField;
+            }
+            set {
+                this.sessionHeaderValueField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:tooling.soap.sforce.com")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:tooling.soap.sforce.com", IsNullable=false)]
+    public partial class SessionHeader : System.Web.Services.Protocols.SoapHeader {
+        
+        private string sessionIdField;
+        
+        /// <remarks/>
+        public string sessionId {
+            get {
+                return this.sessionIdField;
+            }
+            set {
+                this.sessionIdField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
