@@ -260,6 +260,224 @@ namespace ElbeVo.quareRix {
         private bool? permissionsManageOrchInstsAndWorkItemsField;
         
         private bool permissionsManageOrchInstsAndWorkItemsFieldSpecified;
+        
+        private bool permissionsUseCreateCreditMemoFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseCreateOrderSummaryField;
+        
+        private bool permissionsUseCreateOrderSummaryFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseEnsureFundsField;
+        
+        private bool permissionsUseEnsureFundsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseMySearchField;
+        
+        private bool permissionsUseMySearchFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseOmnichannelInventoryAPIsField;
+        
+        private bool permissionsUseOmnichannelInventoryAPIsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseOrderItemSummaryCancelField;
+        
+        private bool permissionsUseOrderItemSummaryCancelFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseOrderItemSummaryReturnField;
+        
+        private bool permissionsUseOrderItemSummaryReturnFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseQuerySuggestionsField;
+        
+        private bool permissionsUseQuerySuggestionsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseServicePartReturnField;
+        
+        private bool permissionsUseServicePartReturnFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseTeamReassignWizardsField;
+        
+        private bool permissionsUseTeamReassignWizardsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseTeamsForItSrvcsField;
+        
+        private bool permissionsUseTeamsForItSrvcsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseWebLinkField;
+        
+        private bool permissionsUseWebLinkFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUserCanDeployStoreField;
+        
+        private bool permissionsUserCanDeployStoreFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUserInteractionInsightsField;
+        
+        private bool permissionsUserInteractionInsightsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAccessPoliciesField;
+        
+        private bool permissionsViewAccessPoliciesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAllActivitiesField;
+        
+        private bool permissionsViewAllActivitiesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAllCustomSettingsField;
+        
+        private bool permissionsViewAllCustomSettingsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAllDataField;
+        
+        private bool permissionsViewAllDataFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAllFieldsGlobalField;
+        
+        private bool permissionsViewAllFieldsGlobalFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAllForeignKeyNamesField;
+        
+        private bool permissionsViewAllForeignKeyNamesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAllPolicyCenterPoliciesField;
+        
+        private bool permissionsViewAllPolicyCenterPoliciesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAllProfilesField;
+        
+        private bool permissionsViewAllProfilesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAllUsersField;
+        
+        private bool permissionsViewAllUsersFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAnomalyEventsField;
+        
+        private bool permissionsViewAnomalyEventsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewClientSecretField;
+        
+        private bool permissionsViewClientSecretFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewContentField;
+        
+        private bool permissionsViewContentFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewContentTaxonomyField;
+        
+        private bool permissionsViewContentTaxonomyFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewCustomerSentimentField;
+        
+        private bool permissionsViewCustomerSentimentFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewDataAssessmentField;
+        
+        private bool permissionsViewDataAssessmentFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewDataCategoriesField;
+        
+        private bool permissionsViewDataCategoriesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewDataLeakageEventsField;
+        
+        private bool permissionsViewDataLeakageEventsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewDeveloperNameField;
+        
+        private bool permissionsViewDeveloperNameFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewEncryptedDataField;
+        
+        private bool permissionsViewEncryptedDataFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewEventLogFilesField;
+        
+        private bool permissionsViewEventLogFilesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewGlobalHeaderField;
+        
+        private bool permissionsViewGlobalHeaderFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewHealthCheckField;
+        
+        private bool permissionsViewHealthCheckFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewHelpLinkField;
+        
+        private bool permissionsViewHelpLinkFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewMLModelsField;
+        
+        private bool permissionsViewMLModelsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewMyTeamsDashboardsField;
+        
+        private bool permissionsViewMyTeamsDashboardsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewOrchestrationsInAutomAppField;
+        
+        private bool permissionsViewOrchestrationsInAutomAppFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewPaymentsField;
+        
+        private bool permissionsViewPaymentsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewPlatformEventsField;
+        
+        private bool permissionsViewPlatformEventsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewPrivateStaticResourcesField;
+        
+        private bool permissionsViewPrivateStaticResourcesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewPublicDashboardsField;
+        
+        private bool permissionsViewPublicDashboardsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewPublicReportsField;
+        
+        private bool permissionsViewPublicReportsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewRecommendationsField;
+        
+        private bool permissionsViewRecommendationsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewRestrictionAndScopingRulesField;
+        
+        private bool permissionsViewRestrictionAndScopingRulesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewRolesField;
+        
+        private bool permissionsViewRolesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewSecurityCommandCenterField;
+        
+        private bool permissionsViewSecurityCommandCenterFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewSetupField;
+        
+        private bool permissionsViewSetupFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewShieldAppField;
+        
+        private bool permissionsViewShieldAppFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewUserPIIField;
+        
+        private bool permissionsViewUserPIIFieldSpecified;
+        
+        private System.Nullable<bool> permissionsWorkCalibrationUserField;
+        
+        private bool permissionsWorkCalibrationUserFieldSpecified;
+        
+        private System.Nullable<bool> permissionsWorkDotComUserPermField;
+        
+        private bool permissionsWorkDotComUserPermFieldSpecified;
+        
+        private System.Nullable<System.DateTime> systemModstampField;
+        
+        private bool systemModstampFieldSpecified;
 
         /// <summary>
         /// IsNullable=true means a null value is written as an element marked xsi:nil="true", not

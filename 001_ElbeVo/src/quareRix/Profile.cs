@@ -1,5 +1,464 @@
 namespace ElbeVo.quareRix {
     public partial class Profile : sObject {
+        
+        private System.Nullable<bool> permissionsManageOrchInstsAndWorkItemsField;
+        
+        private bool permissionsManageOrchInstsAndWorkItemsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageOrchestrationRunsField;
+        
+        private bool permissionsManageOrchestrationRunsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManagePartnerNetConnField;
+        
+        private bool permissionsManagePartnerNetConnFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManagePartnersField;
+        
+        private bool permissionsManagePartnersFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManagePasswordPoliciesField;
+        
+        private bool permissionsManagePasswordPoliciesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageProfilesPermissionsetsField;
+        
+        private bool permissionsManageProfilesPermissionsetsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManagePropositionsField;
+        
+        private bool permissionsManagePropositionsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManagePvtRptsAndDashbdsField;
+        
+        private bool permissionsManagePvtRptsAndDashbdsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageRecommendationStrategiesField;
+        
+        private bool permissionsManageRecommendationStrategiesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageReleaseUpdatesField;
+        
+        private bool permissionsManageReleaseUpdatesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageRemoteAccessField;
+        
+        private bool permissionsManageRemoteAccessFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageReportsInPubFoldersField;
+        
+        private bool permissionsManageReportsInPubFoldersFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageRolesField;
+        
+        private bool permissionsManageRolesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageSearchPromotionRulesField;
+        
+        private bool permissionsManageSearchPromotionRulesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageSecurityCommandCenterField;
+        
+        private bool permissionsManageSecurityCommandCenterFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageSelfServiceField;
+        
+        private bool permissionsManageSelfServiceFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageSessionPermissionSetsField;
+        
+        private bool permissionsManageSessionPermissionSetsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageSharingField;
+        
+        private bool permissionsManageSharingFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageSolutionsField;
+        
+        private bool permissionsManageSolutionsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageSubscriptionsField;
+        
+        private bool permissionsManageSubscriptionsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageSurveysField;
+        
+        private bool permissionsManageSurveysFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageSynonymsField;
+        
+        private bool permissionsManageSynonymsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageTwoFactorField;
+        
+        private bool permissionsManageTwoFactorFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageUnlistedGroupsField;
+        
+        private bool permissionsManageUnlistedGroupsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageUsersField;
+        
+        private bool permissionsManageUsersFieldSpecified;
+        
+        private System.Nullable<bool> permissionsMassInlineEditField;
+        
+        private bool permissionsMassInlineEditFieldSpecified;
+        
+        private System.Nullable<bool> permissionsMergeTopicsField;
+        
+        private bool permissionsMergeTopicsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsMetadataStudioUserField;
+        
+        private bool permissionsMetadataStudioUserFieldSpecified;
+        
+        private System.Nullable<bool> permissionsMicrobatchingField;
+        
+        private bool permissionsMicrobatchingFieldSpecified;
+        
+        private System.Nullable<bool> permissionsMngBenVerfForAssistiveAgntField;
+        
+        private bool permissionsMngBenVerfForAssistiveAgntFieldSpecified;
+        
+        private System.Nullable<bool> permissionsMobileAppSecurityField;
+        
+        private bool permissionsMobileAppSecurityFieldSpecified;
+        
+        private System.Nullable<bool> permissionsMobileMessagingAgentField;
+        
+        private bool permissionsMobileMessagingAgentFieldSpecified;
+        
+        private System.Nullable<bool> permissionsModerateChatterField;
+        
+        private bool permissionsModerateChatterFieldSpecified;
+        
+        private System.Nullable<bool> permissionsModerateNetworkFeedsField;
+        
+        private bool permissionsModerateNetworkFeedsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsModerateNetworkFilesField;
+        
+        private bool permissionsModerateNetworkFilesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsModerateNetworkMessagesField;
+        
+        private bool permissionsModerateNetworkMessagesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsModerateNetworkUsersField;
+        
+        private bool permissionsModerateNetworkUsersFieldSpecified;
+        
+        private System.Nullable<bool> permissionsModifyAccessAllowPoliciesField;
+        
+        private bool permissionsModifyAccessAllowPoliciesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsModifyAccessDenyPoliciesField;
+        
+        private bool permissionsModifyAccessDenyPoliciesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsModifyAllDataField;
+        
+        private bool permissionsModifyAllDataFieldSpecified;
+        
+        private System.Nullable<bool> permissionsModifyAllPolicyCenterPoliciesField;
+        
+        private bool permissionsModifyAllPolicyCenterPoliciesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsModifyDataClassificationField;
+        
+        private bool permissionsModifyDataClassificationFieldSpecified;
+        
+        private System.Nullable<bool> permissionsModifyMetadataField;
+        
+        private bool permissionsModifyMetadataFieldSpecified;
+        
+        private System.Nullable<bool> permissionsMonitorLoginHistoryField;
+        
+        private bool permissionsMonitorLoginHistoryFieldSpecified;
+        
+        private System.Nullable<bool> permissionsNativeWebviewScrollingField;
+        
+        private bool permissionsNativeWebviewScrollingFieldSpecified;
+        
+        private System.Nullable<bool> permissionsNewReportBuilderField;
+        
+        private bool permissionsNewReportBuilderFieldSpecified;
+        
+        private System.Nullable<bool> permissionsOmnichannelInventoryBasicField;
+        
+        private bool permissionsOmnichannelInventoryBasicFieldSpecified;
+        
+        private System.Nullable<bool> permissionsOmnichannelInventorySyncField;
+        
+        private bool permissionsOmnichannelInventorySyncFieldSpecified;
+        
+        private System.Nullable<bool> permissionsPRMChannelMgmtConsoleUserField;
+        
+        private bool permissionsPRMChannelMgmtConsoleUserFieldSpecified;
+        
+        private System.Nullable<bool> permissionsPackaging2Field;
+        
+        private bool permissionsPackaging2FieldSpecified;
+        
+        private System.Nullable<bool> permissionsPackaging2DeleteField;
+        
+        private bool permissionsPackaging2DeleteFieldSpecified;
+        
+        private System.Nullable<bool> permissionsPasswordNeverExpiresField;
+        
+        private bool permissionsPasswordNeverExpiresFieldSpecified;
+        
+        private System.Nullable<bool> permissionsPaymentsAPIUserField;
+        
+        private bool permissionsPaymentsAPIUserFieldSpecified;
+        
+        private System.Nullable<bool> permissionsPersonalizationDecisioningUserField;
+        
+        private bool permissionsPersonalizationDecisioningUserFieldSpecified;
+        
+        private System.Nullable<bool> permissionsPersonalizationIntelUserField;
+        
+        private bool permissionsPersonalizationIntelUserFieldSpecified;
+        
+        private System.Nullable<bool> permissionsPersonalizationPlatformField;
+        
+        private bool permissionsPersonalizationPlatformFieldSpecified;
+        
+        private System.Nullable<bool> permissionsPersonalizedFinanceUserAccessField;
+        
+        private bool permissionsPersonalizedFinanceUserAccessFieldSpecified;
+        
+        private bool permissionsUseCanCancelInProgressChangeFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseCreateCreditMemoField;
+        
+        private bool permissionsUseCreateCreditMemoFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseCreateOrderSummaryField;
+        
+        private bool permissionsUseCreateOrderSummaryFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseEnsureFundsField;
+        
+        private bool permissionsUseEnsureFundsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseMySearchField;
+        
+        private bool permissionsUseMySearchFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseOmnichannelInventoryAPIsField;
+        
+        private bool permissionsUseOmnichannelInventoryAPIsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseOrderItemSummaryCancelField;
+        
+        private bool permissionsUseOrderItemSummaryCancelFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseOrderItemSummaryReturnField;
+        
+        private bool permissionsUseOrderItemSummaryReturnFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseQuerySuggestionsField;
+        
+        private bool permissionsUseQuerySuggestionsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseServicePartReturnField;
+        
+        private bool permissionsUseServicePartReturnFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseTeamReassignWizardsField;
+        
+        private bool permissionsUseTeamReassignWizardsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseTeamsForItSrvcsField;
+        
+        private bool permissionsUseTeamsForItSrvcsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseWebLinkField;
+        
+        private bool permissionsUseWebLinkFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUserCanDeployStoreField;
+        
+        private bool permissionsUserCanDeployStoreFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUserInteractionInsightsField;
+        
+        private bool permissionsUserInteractionInsightsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAccessPoliciesField;
+        
+        private bool permissionsViewAccessPoliciesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAllActivitiesField;
+        
+        private bool permissionsViewAllActivitiesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAllCustomSettingsField;
+        
+        private bool permissionsViewAllCustomSettingsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAllDataField;
+        
+        private bool permissionsViewAllDataFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAllFieldsGlobalField;
+        
+        private bool permissionsViewAllFieldsGlobalFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAllForeignKeyNamesField;
+        
+        private bool permissionsViewAllForeignKeyNamesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAllPolicyCenterPoliciesField;
+        
+        private bool permissionsViewAllPolicyCenterPoliciesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAllProfilesField;
+        
+        private bool permissionsViewAllProfilesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAllUsersField;
+        
+        private bool permissionsViewAllUsersFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewAnomalyEventsField;
+        
+        private bool permissionsViewAnomalyEventsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewClientSecretField;
+        
+        private bool permissionsViewClientSecretFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewContentField;
+        
+        private bool permissionsViewContentFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewContentTaxonomyField;
+        
+        private bool permissionsViewContentTaxonomyFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewCustomerSentimentField;
+        
+        private bool permissionsViewCustomerSentimentFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewDataAssessmentField;
+        
+        private bool permissionsViewDataAssessmentFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewDataCategoriesField;
+        
+        private bool permissionsViewDataCategoriesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewDataLeakageEventsField;
+        
+        private bool permissionsViewDataLeakageEventsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewDeveloperNameField;
+        
+        private bool permissionsViewDeveloperNameFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewEncryptedDataField;
+        
+        private bool permissionsViewEncryptedDataFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewEventLogFilesField;
+        
+        private bool permissionsViewEventLogFilesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewGlobalHeaderField;
+        
+        private bool permissionsViewGlobalHeaderFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewHealthCheckField;
+        
+        private bool permissionsViewHealthCheckFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewHelpLinkField;
+        
+        private bool permissionsViewHelpLinkFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewMLModelsField;
+        
+        private bool permissionsViewMLModelsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewMyTeamsDashboardsField;
+        
+        private bool permissionsViewMyTeamsDashboardsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewOrchestrationsInAutomAppField;
+        
+        private bool permissionsViewOrchestrationsInAutomAppFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewPaymentsField;
+        
+        private bool permissionsViewPaymentsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewPlatformEventsField;
+        
+        private bool permissionsViewPlatformEventsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewPrivateStaticResourcesField;
+        
+        private bool permissionsViewPrivateStaticResourcesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewPublicDashboardsField;
+        
+        private bool permissionsViewPublicDashboardsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewPublicReportsField;
+        
+        private bool permissionsViewPublicReportsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewRecommendationsField;
+        
+        private bool permissionsViewRecommendationsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewRestrictionAndScopingRulesField;
+        
+        private bool permissionsViewRestrictionAndScopingRulesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewRolesField;
+        
+        private bool permissionsViewRolesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewSecurityCommandCenterField;
+        
+        private bool permissionsViewSecurityCommandCenterFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewSetupField;
+        
+        private bool permissionsViewSetupFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewShieldAppField;
+        
+        private bool permissionsViewShieldAppFieldSpecified;
+        
+        private System.Nullable<bool> permissionsViewUserPIIField;
+        
+        private bool permissionsViewUserPIIFieldSpecified;
+        
+        private System.Nullable<bool> permissionsWorkCalibrationUserField;
+        
+        private bool permissionsWorkCalibrationUserFieldSpecified;
+        
+        private System.Nullable<bool> permissionsWorkDotComUserPermField;
+        
+        private bool permissionsWorkDotComUserPermFieldSpecified;
+        
+        private System.Nullable<System.DateTime> systemModstampField;
+        
+        private bool systemModstampFieldSpecified;
+        
+        private UserLicense userLicenseField;
+        
+        private string userLicenseIdField;
+        
+        private string userTypeField;
+        
+        private QueryResult usersField;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<bool> PermissionsManageOrchInstsAndWorkItems {

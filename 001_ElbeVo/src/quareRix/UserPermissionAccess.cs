@@ -1,6 +1,461 @@
 namespace ElbeVo.quareRix {
     using System.Xml.Serialization;
     public partial class UserPermissionAccess : sObject {
+        
+        private bool permissionsMCPMetadataApiFieldSpecified;
+        
+        private System.Nullable<bool> permissionsMakePaymentsField;
+        
+        private bool permissionsMakePaymentsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageAccessPoliciesField;
+        
+        private bool permissionsManageAccessPoliciesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageAgentforceServiceAgentField;
+        
+        private bool permissionsManageAgentforceServiceAgentFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageAnalyticSnapshotsField;
+        
+        private bool permissionsManageAnalyticSnapshotsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageAuthProvidersField;
+        
+        private bool permissionsManageAuthProvidersFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageBusinessHourHolidaysField;
+        
+        private bool permissionsManageBusinessHourHolidaysFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageCMSField;
+        
+        private bool permissionsManageCMSFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageC360AConnectionsField;
+        
+        private bool permissionsManageC360AConnectionsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageCallCentersField;
+        
+        private bool permissionsManageCallCentersFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageCasesField;
+        
+        private bool permissionsManageCasesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageCategoriesField;
+        
+        private bool permissionsManageCategoriesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageCdpMlModelsField;
+        
+        private bool permissionsManageCdpMlModelsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageCertificatesField;
+        
+        private bool permissionsManageCertificatesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageCertificatesExpirationField;
+        
+        private bool permissionsManageCertificatesExpirationFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageChatterMessagesField;
+        
+        private bool permissionsManageChatterMessagesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageContentPermissionsField;
+        
+        private bool permissionsManageContentPermissionsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageContentPropertiesField;
+        
+        private bool permissionsManageContentPropertiesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageContentTaxonomyField;
+        
+        private bool permissionsManageContentTaxonomyFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageContentTypesField;
+        
+        private bool permissionsManageContentTypesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageCssUsersField;
+        
+        private bool permissionsManageCssUsersFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageCustomDomainsField;
+        
+        private bool permissionsManageCustomDomainsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageCustomPermissionsField;
+        
+        private bool permissionsManageCustomPermissionsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageCustomReportTypesField;
+        
+        private bool permissionsManageCustomReportTypesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageDashbdsInPubFoldersField;
+        
+        private bool permissionsManageDashbdsInPubFoldersFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageDataCategoriesField;
+        
+        private bool permissionsManageDataCategoriesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageDataIntegrationsField;
+        
+        private bool permissionsManageDataIntegrationsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageDataMaskPoliciesField;
+        
+        private bool permissionsManageDataMaskPoliciesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageDataspaceScopeField;
+        
+        private bool permissionsManageDataspaceScopeFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageDynamicDashboardsField;
+        
+        private bool permissionsManageDynamicDashboardsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageEmailClientConfigField;
+        
+        private bool permissionsManageEmailClientConfigFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageEncryptionKeysField;
+        
+        private bool permissionsManageEncryptionKeysFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageEntitlementsField;
+        
+        private bool permissionsManageEntitlementsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageExchangeConfigField;
+        
+        private bool permissionsManageExchangeConfigFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageExternalConnectionsField;
+        
+        private bool permissionsManageExternalConnectionsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageFilesAndAttachmentsField;
+        
+        private bool permissionsManageFilesAndAttachmentsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageHealthCheckField;
+        
+        private bool permissionsManageHealthCheckFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageHerokuAppLinkField;
+        
+        private bool permissionsManageHerokuAppLinkFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageHubConnectionsField;
+        
+        private bool permissionsManageHubConnectionsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageIntegrationConnectionsField;
+        
+        private bool permissionsManageIntegrationConnectionsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageInteractionField;
+        
+        private bool permissionsManageInteractionFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageInternalUsersField;
+        
+        private bool permissionsManageInternalUsersFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageIpAddressesField;
+        
+        private bool permissionsManageIpAddressesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageKnowledgeField;
+        
+        private bool permissionsManageKnowledgeFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageKnowledgeImportExportField;
+        
+        private bool permissionsManageKnowledgeImportExportFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageLeadsField;
+        
+        private bool permissionsManageLeadsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageLearningReportingField;
+        
+        private bool permissionsManageLearningReportingFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageLoginAccessPoliciesField;
+        
+        private bool permissionsManageLoginAccessPoliciesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageMobileField;
+        
+        private bool permissionsManageMobileFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageMobileAppSecurityField;
+        
+        private bool permissionsManageMobileAppSecurityFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageMyExternalUsersField;
+        
+        private bool permissionsManageMyExternalUsersFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageNamedCredentialsField;
+        
+        private bool permissionsManageNamedCredentialsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageNetworksField;
+        
+        private bool permissionsManageNetworksFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageOCIRecordsField;
+        
+        private bool permissionsManageOCIRecordsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageOrchInstsAndWorkItemsField;
+        
+        private bool permissionsManageOrchInstsAndWorkItemsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManageOrchestrationRunsField;
+        
+        private bool permissionsManageOrchestrationRunsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManagePartnerNetConnField;
+        
+        private bool permissionsManagePartnerNetConnFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManagePartnersField;
+        
+        private bool permissionsManagePartnersFieldSpecified;
+        
+        private System.Nullable<bool> permissionsManagePasswordPoliciesField;
+        
+        private bool permissionsPrivacyDataAccessFieldSpecified;
+        
+        private System.Nullable<bool> permissionsPrmEnhancedPortalUserField;
+        
+        private bool permissionsPrmEnhancedPortalUserFieldSpecified;
+        
+        private System.Nullable<bool> permissionsPrmExtIntPrtnrAdminUserField;
+        
+        private bool permissionsPrmExtIntPrtnrAdminUserFieldSpecified;
+        
+        private System.Nullable<bool> permissionsPublishPackagingField;
+        
+        private bool permissionsPublishPackagingFieldSpecified;
+        
+        private System.Nullable<bool> permissionsQrCodeGeneratorMobilePublisherPlaygroundField;
+        
+        private bool permissionsQrCodeGeneratorMobilePublisherPlaygroundFieldSpecified;
+        
+        private System.Nullable<bool> permissionsQueryAllFilesField;
+        
+        private bool permissionsQueryAllFilesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsQueryNonVetoedFilesField;
+        
+        private bool permissionsQueryNonVetoedFilesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsQuipMetricsAccessField;
+        
+        private bool permissionsQuipMetricsAccessFieldSpecified;
+        
+        private System.Nullable<bool> permissionsQuipUserEngagementMetricsField;
+        
+        private bool permissionsQuipUserEngagementMetricsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsReassignOrchestrationWorkItemsField;
+        
+        private bool permissionsReassignOrchestrationWorkItemsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsRefundPaymentsField;
+        
+        private bool permissionsRefundPaymentsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsRegrelloUserField;
+        
+        private bool permissionsRegrelloUserFieldSpecified;
+        
+        private System.Nullable<bool> permissionsRemoveDirectMessageMembersField;
+        
+        private bool permissionsRemoveDirectMessageMembersFieldSpecified;
+        
+        private System.Nullable<bool> permissionsResetPasswordsField;
+        
+        private bool permissionsResetPasswordsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsRunFlowField;
+        
+        private bool permissionsRunFlowFieldSpecified;
+        
+        private System.Nullable<bool> permissionsRunReportsField;
+        
+        private bool permissionsRunReportsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsSalesConsoleField;
+        
+        private bool permissionsSalesConsoleFieldSpecified;
+        
+        private System.Nullable<bool> permissionsSalesInsightsUserField;
+        
+        private bool permissionsSalesInsightsUserFieldSpecified;
+        
+        private System.Nullable<bool> permissionsSandboxTestingInCommunityAppField;
+        
+        private bool permissionsSandboxTestingInCommunityAppFieldSpecified;
+        
+        private System.Nullable<bool> permissionsScheduleReportsField;
+        
+        private bool permissionsScheduleReportsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsSegmentIntelligenceUserField;
+        
+        private bool permissionsSegmentIntelligenceUserFieldSpecified;
+        
+        private System.Nullable<bool> permissionsSelectFilesFromSalesforceField;
+        
+        private bool permissionsSelectFilesFromSalesforceFieldSpecified;
+        
+        private System.Nullable<bool> permissionsSendAnnouncementEmailsField;
+        
+        private bool permissionsSendAnnouncementEmailsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsSendCustomNotificationsField;
+        
+        private bool permissionsSendCustomNotificationsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsSendExternalEmailAvailableField;
+        
+        private bool permissionsSendExternalEmailAvailableFieldSpecified;
+        
+        private System.Nullable<bool> permissionsSendSitRequestsField;
+        
+        private bool permissionsSendSitRequestsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsShareFilesWithNetworksField;
+        
+        private bool permissionsShareFilesWithNetworksFieldSpecified;
+        
+        private System.Nullable<bool> permissionsShareInternalArticlesField;
+        
+        private bool permissionsShareInternalArticlesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsShowCompanyNameAsUserBadgeField;
+        
+        private bool permissionsShowCompanyNameAsUserBadgeFieldSpecified;
+        
+        private System.Nullable<bool> permissionsSimpleCsvDataImportUserField;
+        
+        private bool permissionsSimpleCsvDataImportUserFieldSpecified;
+        
+        private System.Nullable<bool> permissionsSkipIdentityConfirmationField;
+        
+        private bool permissionsSkipIdentityConfirmationFieldSpecified;
+        
+        private System.Nullable<bool> permissionsSolutionImportField;
+        
+        private bool permissionsSolutionImportFieldSpecified;
+        
+        private System.Nullable<bool> permissionsStageManagementDesignUserField;
+        
+        private bool permissionsStageManagementDesignUserFieldSpecified;
+        
+        private System.Nullable<bool> permissionsSubmitMacrosAllowedField;
+        
+        private bool permissionsSubmitMacrosAllowedFieldSpecified;
+        
+        private System.Nullable<bool> permissionsSubscribeDashboardRolesGrpsField;
+        
+        private bool permissionsSubscribeDashboardRolesGrpsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsSubscribeDashboardToOtherUsersField;
+        
+        private bool permissionsSubscribeDashboardToOtherUsersFieldSpecified;
+        
+        private System.Nullable<bool> permissionsSubscribeReportRolesGrpsField;
+        
+        private bool permissionsSubscribeReportRolesGrpsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsSubscribeReportToOtherUsersField;
+        
+        private bool permissionsSubscribeReportToOtherUsersFieldSpecified;
+        
+        private System.Nullable<bool> permissionsSubscribeReportsRunAsUserField;
+        
+        private bool permissionsSubscribeReportsRunAsUserFieldSpecified;
+        
+        private System.Nullable<bool> permissionsSubscribeToLightningDashboardsField;
+        
+        private bool permissionsSubscribeToLightningDashboardsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsSubscribeToLightningReportsField;
+        
+        private bool permissionsSubscribeToLightningReportsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsTerritoryOperationsField;
+        
+        private bool permissionsTerritoryOperationsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsTraceXdsQueriesField;
+        
+        private bool permissionsTraceXdsQueriesFieldSpecified;
+        
+        private System.Nullable<bool> permissionsTransactionSecurityExemptField;
+        
+        private bool permissionsTransactionSecurityExemptFieldSpecified;
+        
+        private System.Nullable<bool> permissionsTransactionalEmailSendField;
+        
+        private bool permissionsTransactionalEmailSendFieldSpecified;
+        
+        private System.Nullable<bool> permissionsTransferAnyCaseField;
+        
+        private bool permissionsTransferAnyCaseFieldSpecified;
+        
+        private System.Nullable<bool> permissionsTransferAnyEntityField;
+        
+        private bool permissionsTransferAnyEntityFieldSpecified;
+        
+        private System.Nullable<bool> permissionsTransferAnyLeadField;
+        
+        private bool permissionsTransferAnyLeadFieldSpecified;
+        
+        private System.Nullable<bool> permissionsTwoFactorApiField;
+        
+        private bool permissionsTwoFactorApiFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUpdateWithInactiveOwnerField;
+        
+        private bool permissionsUpdateWithInactiveOwnerFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseAssistantDialogField;
+        
+        private bool permissionsUseAssistantDialogFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseCanCancelInProgressChangeField;
+        
+        private bool permissionsUseCanCancelInProgressChangeFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseCreateCreditMemoField;
+        
+        private bool permissionsUseCreateCreditMemoFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseCreateOrderSummaryField;
+        
+        private bool permissionsUseCreateOrderSummaryFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseEnsureFundsField;
+        
+        private bool permissionsUseEnsureFundsFieldSpecified;
+        
+        private System.Nullable<bool> permissionsUseMySearchField;
+        
+        private bool permissionsUseMySearchFieldSpecified;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool PermissionsMCPMetadataApiSpecified {

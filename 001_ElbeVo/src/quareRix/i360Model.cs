@@ -7,7 +7,7 @@ namespace ElbeVo.quareRix {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
-    public class renrono__Receipt__c : sObject {
+    public partial class renrono__Receipt__c : sObject {
         
         private QueryResult activityHistoriesField;
         

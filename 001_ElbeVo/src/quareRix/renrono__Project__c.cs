@@ -16,7 +16,7 @@ namespace ElbeVo.quareRix {
     [DebuggerStepThroughAttribute()]
     [DesignerCategoryAttribute("code")]
     [XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
-    public class renrono__Project__c : sObject {
+    public partial class renrono__Project__c : sObject {
         
         private QueryResult activityHistoriesField;
         

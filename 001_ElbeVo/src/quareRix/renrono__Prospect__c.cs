@@ -7,7 +7,7 @@ namespace ElbeVo.quareRix {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
-    public class renrono__Prospect__c : sObject {
+    public partial class renrono__Prospect__c : sObject {
         
         private QueryResult activityHistoriesField;
 

@@ -10,7 +10,7 @@ namespace ElbeVo.quareRix {
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
-    public class renrono__Sale_Item__c : sObject {
+    public partial class renrono__Sale_Item__c : sObject {
         
         private QueryResult approvalSubmissionsField;
         

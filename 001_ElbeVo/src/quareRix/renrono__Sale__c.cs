@@ -7,7 +7,7 @@ namespace ElbeVo.quareRix {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
-    public class renrono__Sale__c : sObject {
+    public partial class renrono__Sale__c : sObject {
         
         private QueryResult activityHistoriesField;
         
