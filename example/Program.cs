@@ -1,11 +1,12 @@
 using System;
+using ElbeVo;
 using ILogin;
 
 namespace Example
 {
     /// <summary>
     /// Plays the caller's part: the UI that uses the three libraries is not part of the project.
-    /// Usage: Example.exe DISPLAYNAME
+    /// Usage: Example.exe DISPLAYNAME [OBJECTNAME]
     /// </summary>
     static class Program
     {
@@ -24,6 +25,9 @@ namespace Example
             {
                 Console.WriteLine("Session URL: " + login.SessionURL);
                 Console.WriteLine("User: " + (login.UserInfoResult != null ? login.UserInfoResult.userName : "(unknown)"));
+                I360Services services = new I360Services(login);
+                if (args.Length > 1)
+                    Console.WriteLine(args[1] + " installed: " + services.IsObjectInstalled(args[1]));
             }
             return 0;
         }
