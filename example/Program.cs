@@ -1,12 +1,20 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Threading;
 using ElbeVo;
 using ILogin;
+using syraTor;
 
 namespace Example
 {
     /// <summary>
     /// Plays the caller's part: the UI that uses the three libraries is not part of the project.
     /// Usage: Example.exe DISPLAYNAME [OBJECTNAME]
+    ///        Example.exe DISPLAYNAME COMPANYFILE MOVE [clear]
+    /// MOVE is one of customers, sales, saleedits, products, materials, projects, projectedits,
+    /// receipts, checks.
     /// </summary>
     static class Program
     {
@@ -26,10 +34,61 @@ namespace Example
                 Console.WriteLine("Session URL: " + login.SessionURL);
                 Console.WriteLine("User: " + (login.UserInfoResult != null ? login.UserInfoResult.userName : "(unknown)"));
                 I360Services services = new I360Services(login);
-                if (args.Length > 1)
+                if (args.Length == 2)
                     Console.WriteLine(args[1] + " installed: " + services.IsObjectInstalled(args[1]));
+                if (args.Length > 2)
+                    return Move(services, new QuickBooksIntegration(Path.GetFullPath(args[1])), args[2], args.Length > 3 && args[3] == "clear");
             }
             return 0;
+        }
+
+        static QBIOpenAndMove MakeMove(string move, I360Services services, QuickBooksIntegration book, ref BackgroundWorker bw)
+        {
+            switch (move)
+            {
+                case "customers": return new CustomerMove(services, book, ref bw);
+                case "sales": return new SaleMove(services, book, ref bw);
+                case "saleedits": return new SaleEditMove(services, book, ref bw);
+                case "products": return new QBProducts(services, book, ref bw);
+                case "materials": return new MaterialMove(services, book, ref bw);
+                case "projects": return new ProjectMove(services, book, ref bw);
+                case "projectedits": return new ProjectEditMove(services, book, ref bw);
+                case "receipts": return new ReceiptMove(services, book, ref bw);
+                case "checks": return new CheckMove(services, book, bw);
+            }
+            throw new ArgumentException("Unknown move: " + move);
+        }
+
+        /// <summary>
+        /// Runs the move on a BackgroundWorker, as the UI does, and prints its events and progress.
+        /// </summary>
+        static int Move(I360Services services, QuickBooksIntegration book, string name, bool clear)
+        {
+            BackgroundWorker bw = new BackgroundWorker { WorkerReportsProgress = true };
+            QBIOpenAndMove move = MakeMove(name, services, book, ref bw);
+            move.LoadItem += (s, e) => Console.WriteLine("Loaded: " + e.StatusString);
+            move.MoveItem += (s, e) => Console.WriteLine("Moved " + e.Progress + "/" + e.ProgressMax + " " + e.CommonName + ": " + e.StatusString);
+            bw.ProgressChanged += (s, e) => Console.Write(e.UserState);
+            bw.DoWork += (s, e) =>
+            {
+                if (clear)
+                    e.Result = "Cleared: " + move.ClearAllItems();
+                else if (move is MaterialMove)
+                    e.Result = "Retrieved: " + string.Join(", ", move.RetrieveFromForce(false, null).ConvertAll(m => m.Id));
+                else
+                    e.Result = "Converted: " + move.GetAndConvertToQB().Count;
+            };
+            int exit = 0;
+            ManualResetEvent done = new ManualResetEvent(false);
+            bw.RunWorkerCompleted += (s, e) =>
+            {
+                if (e.Error != null) { Console.WriteLine("Failed: " + e.Error); exit = 1; }
+                else Console.WriteLine(e.Result);
+                done.Set();
+            };
+            bw.RunWorkerAsync();
+            done.WaitOne();
+            return exit;
         }
     }
 }

@@ -65,11 +65,11 @@ namespace syraTor
         /// The progress reporter is stored before any conversion, because ConvertOne reports
         /// through it when no bank account exists.
         /// </summary>
-        public CheckMove(I360Services Connection, QuickBooksIntegration OpenBook, BackgroundWorker bw) : base(Connection, OpenBook)
+        public CheckMove(I360Services Connection, QuickBooksIntegration OpenBook, BackgroundWorker bw) : base(Connection, OpenBook, ref bw)
         {
             this.bw = bw;
             PopulateBankAndCreditCardAccounts(OpenBook);
-            CustomerMove cm = new CustomerMove(null, OpenBook);
+            CustomerMove cm = new CustomerMove(null, OpenBook, ref bw);
             foreach (AccountRet a in cm.Accounts.Values)
             {
                 // Only accounts whose IsActive is exactly the string "true" are kept.
@@ -88,7 +88,7 @@ namespace syraTor
         {
             if (OpenBook != null)
             {
-                CustomerMove cm = new CustomerMove(null, OpenBook);
+                CustomerMove cm = new CustomerMove(null, OpenBook, ref bw);
                 foreach (AccountRet a in cm.Accounts.Values)
                 {
                     if (a.IsActive == "true" && a.AccountType == AccountType.CreditCard && !creditCardAccounts.Contains(a))

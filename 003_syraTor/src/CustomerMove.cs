@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Text.RegularExpressions;
 using ElbeVo;
+using quareRix = ElbeVo.quareRix;
 
 namespace syraTor
 {
@@ -159,7 +160,7 @@ namespace syraTor
 			if (!updateResult.success)
 				throw new System.ApplicationException("Error updating the prospect on Force Platform: " + updateResult.errors[0].message);
 			// Pushing Force Platform ID Into QBItem notes
-			if (!ExistingCustomer.Notes.Contains(prospect.Id))
+			if (!ExistingCustomer.Notes.Contains("[" + prospect.renrono__Prospect_ID__c + "]"))
 			{
 				CustomerMod custmod = new CustomerMod();
 				custmod.Notes = ExistingCustomer.Notes + " - [" + prospect.renrono__Prospect_ID__c + "]";
@@ -395,14 +396,14 @@ namespace syraTor
 			QBXML delRq = RequestBuilder.RemoveCustomers(ExistingQBItems);
 			RequestResponse delResp = mQBLogin.ProcessRequest(delRq);
 			int successes = 0;
-			if (RequestResponse.StatusOK.Success == delResp.Status)
+			if (StatusOK.Success == delResp.Status)
 			{
 				return ExistingQBItems.Count;
 			}
 			else // One or more of the items failed so report them since it will continue on if we don't catch
 			{
 				// On a full failure, 0 is reported even if some removals had gone through.
-				if (RequestResponse.StatusOK.Failure == delResp.Status)
+				if (StatusOK.Failure == delResp.Status)
 					return successes;
 				foreach (ResultType tmpRes in delResp.Results)
 				{
@@ -420,8 +421,8 @@ namespace syraTor
 		public override object ChangeObjectName(object incoming, int increment)
 		{
 			CustomerAdd tmp = (CustomerAdd)incoming;
-			// Remove the attempt and add the current value -- for instance, replace the "2" in the second tmp unique name.
-			string newName = tmp.Name.Replace((increment - 1).ToString(), "");
+			// Cut the number the previous attempt appended (none on the first) and append the current one -- for instance, "Smith | PR10201" becomes "Smith | PR10202".
+			string newName = increment > 0 ? tmp.Name.Substring(0, tmp.Name.Length - (increment - 1).ToString().Length) : tmp.Name;
 			tmp.Name = newName + increment.ToString();
 			return tmp;
 		}
@@ -433,7 +434,7 @@ namespace syraTor
 			//	for later use in this code block		
 			CustomerRet retCust = null;
 			// Any status other than Success returns an empty string without touching the prospect.
-			if (RequestResponse.StatusOK.Success == resp.Status)
+			if (StatusOK.Success == resp.Status)
 			{
 				if (resp.RequestReply != null)
 				{

@@ -50,7 +50,7 @@ namespace syraTor
             QBXML items = RequestBuilder.ItemsQueryRq_All();
             RequestResponse resp = mQBLogin.ProcessRequest(items);
             Dictionary<string, Object> TmpItems = new Dictionary<string, Object>();
-            if (RequestResponse.StatusOK.Success == resp.Status)
+            if (StatusOK.Success == resp.Status)
             {
                 // Each message set is assumed to carry its item query response as its first
                 // element.

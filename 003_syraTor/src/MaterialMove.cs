@@ -55,7 +55,7 @@ namespace syraTor
         /// </summary>
         List<AccountRet> incomeAccounts = new List<AccountRet>();
         List<AccountRet> allAccounts = new List<AccountRet>();
-        public MaterialMove(I360Services Connection, QuickBooksIntegration OpenBook) : base(Connection, OpenBook)
+        public MaterialMove(I360Services Connection, QuickBooksIntegration OpenBook, ref System.ComponentModel.BackgroundWorker bw) : base(Connection, OpenBook, ref bw)
         {
         }
 

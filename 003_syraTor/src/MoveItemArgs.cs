@@ -18,4 +18,6 @@ namespace syraTor
         public int ProgressMax { get; set; }
    }
 
+    public delegate void MoveItemHandler(object sender, MoveItemArgs e);
+    public delegate void LoadItemHandler(object sender, MoveItemArgs e);
 }

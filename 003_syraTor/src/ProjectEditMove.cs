@@ -98,8 +98,8 @@ namespace syraTor
 		/// Both lookups below make a request to QuickBooks each time an instance is built. They are
 		/// cached for the whole run, so items or classes added later are not seen here.
 		/// </summary>
-		public ProjectEditMove(I360Services Connection, QuickBooksIntegration OpenBook)
-			: base(Connection, OpenBook)
+		public ProjectEditMove(I360Services Connection, QuickBooksIntegration OpenBook, ref System.ComponentModel.BackgroundWorker bw)
+			: base(Connection, OpenBook, ref bw)
 		{
 			ExistingItems = GetExistingSaleItems();
 			ExistingSaleClasses = GetExistingSaleClasses();
@@ -226,7 +226,7 @@ namespace syraTor
 			}
 
 
-			InvoiceLineAdd line = new InvoiceLineAdd();
+			InvoiceLineMod line = new InvoiceLineMod();
 
 			line.Amount = "0.00";
 			line.Quantity = material.supportworks__Installed_Quantity__c.Value.ToString("#.0");
@@ -843,7 +843,7 @@ namespace syraTor
 
 			List<object> linesList = new List<object>();
 
-			renrono__Sale_Item__c[] saleItems = new renrono__Sale_Item__c[] { };
+			sObject[] saleItems = new sObject[] { };
 			if (sale.renrono__Sale_Items__r != null)
 			{
 				saleItems = sale.renrono__Sale_Items__r.records;
@@ -1137,7 +1137,7 @@ namespace syraTor
 					throw new ApplicationException("ConvertSales - " + resp.Results[0].statusMessage);
 				}
 
-				SetSObjectPropertyValue(forceItem, "renrono__QB_List_Id__c", invoice.TxnID);
+				SetSObjectPropertyValue(forceItem, "renrono__QB_ListId__c", invoice.TxnID);
 				project.renrono__QB_ListId__c = invoice.TxnID;
 				// A fresh object sends only these fields. The Specified flag is needed for the
 				// SOAP serializer to include the total.

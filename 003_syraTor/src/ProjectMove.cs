@@ -343,7 +343,7 @@ namespace syraTor
         /// </summary>
         private bool SaleItemIsSupported { get { return Connection.IsObjectInstalled("renrono__Sale_Item__c"); } }
 
-        public ProjectMove(ElbeVo.I360Services Connection, QuickBooksIntegration OpenBook) : base(Connection, OpenBook)
+        public ProjectMove(ElbeVo.I360Services Connection, QuickBooksIntegration OpenBook, ref System.ComponentModel.BackgroundWorker bw) : base(Connection, OpenBook, ref bw)
         {
             // Both lookups run once, at construction. Line conversion uses this cached item list,
             // so items created later in the run appear only through FindAndAddMissingItems.
@@ -1096,7 +1096,7 @@ namespace syraTor
                 }
 
                 //Set Provider id into provider object.
-                SetSObjectPropertyValue(forceItem, "renrono__QB_List_Id__c", response.TxnID);
+                SetSObjectPropertyValue(forceItem, "renrono__QB_ListId__c", response.TxnID);
                 mainItem.renrono__QB_ListId__c = response.TxnID;
 
                 renrono__Project__c project = new renrono__Project__c();

@@ -406,13 +406,13 @@ namespace syraTor
 
             string[] modValue = null;
             // Setting null also records the field in fieldsToNull, so the platform clears it on
-            // update. The array is replaced with just this one name, dropping any names already
-            // there.
+            // update. Names already there are kept.
             if (newValue == null)
             {
                 List<string> temp = new List<string>();
                 temp.Add(PropertyName);
                 string[] arrValue = (string[])fieldsToNullInfo.GetValue(instance, null);
+                if (arrValue != null) temp.AddRange(arrValue);
                 modValue = temp.ToArray();
 
                 fieldsToNullInfo.SetValue(instance, modValue, null);

@@ -430,7 +430,7 @@ namespace syraTor
             {
                 return num;
             }
-            ResultType[] results = requestResponse.Results;
+            ResultType[] results = requestResponse.Results.ToArray();
             foreach (ResultType resultType in results)
             {
                 if (resultType.Success)

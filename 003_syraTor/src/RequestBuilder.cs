@@ -157,6 +157,21 @@ namespace syraTor
         }
 
         /// <summary>
+        /// Single-check add. It returns null for null input.
+        /// </summary>
+        static public QBXML AddCheck(CheckAdd check)
+        {
+            if (check == null)
+                return null;
+            List<CheckAddRqType> checkRequests = new List<CheckAddRqType>();
+            CheckAddRqType request = new CheckAddRqType();
+            request.CheckAdd = check;
+            request.requestID = RequestID.ToString();
+            checkRequests.Add(request);
+            return BuildRequestMessage(checkRequests.ToArray(), QBXMLMsgsRqOnError.stopOnError);
+        }
+
+        /// <summary>
         /// Wraps one card charge in a CreditCardChargeAddRq. It returns null for null input.
         /// </summary>
         static public QBXML AddCreditCardCharge(CreditCardChargeAdd creditCardCharge)
@@ -470,7 +485,7 @@ namespace syraTor
         }
 
         /// <summary>
-        /// Every dictionary value must be a ReceivePaymentRet; each one becomes a ListDelRq
+        /// Every dictionary value must be a ReceivePaymentRet; each one becomes a TxnDelRq
         /// carrying its TxnID.
         /// </summary>
         static public QBXML RemovePayments(Dictionary<string, object> Payments)
@@ -478,10 +493,10 @@ namespace syraTor
             List<Object> items = new List<Object>();
             foreach (ReceivePaymentRet payment in Payments.Values)
             {
-                ListDelRqType request = new ListDelRqType();
+                TxnDelRqType request = new TxnDelRqType();
                 request.requestID = RequestID.ToString();
-                request.ListDelType = ListDelType.ItemPayment;
-                request.ListID = payment.TxnID;
+                request.TxnDelType = TxnDelType.ReceivePayment;
+                request.TxnID = payment.TxnID;
                 items.Add(request);
             }
             return BuildRequestMessage(items.ToArray(), QBXMLMsgsRqOnError.continueOnError);

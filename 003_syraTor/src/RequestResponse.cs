@@ -283,4 +283,16 @@ namespace syraTor
             return false;
         }
     } // end ResultType
+
+    /// <summary>
+    /// Overall status of a reply. OK and Ok are other names for Success.
+    /// </summary>
+    public enum StatusOK
+    {
+        Success,
+        Failure,
+        Mixed,
+        OK = Success,
+        Ok = Success
+    }
 } // end QB Request_Response namespace

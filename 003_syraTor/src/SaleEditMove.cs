@@ -114,7 +114,7 @@ namespace syraTor
             Dictionary<string, InvoiceLineMod> ExpectedExistingItems = new Dictionary<string, InvoiceLineMod>();
             foreach (var key in ItemsToSave.Keys)
             {
-                foreach (var lineitem in ((InvoiceMod)ItemsToSave[key]).Items)
+                foreach (InvoiceLineMod lineitem in ((InvoiceMod)ItemsToSave[key]).Items)
                 {
                     string ItemName = getItemName(lineitem);
 
@@ -129,7 +129,7 @@ namespace syraTor
             Dictionary<string,object> TheRealItems = FindAndAddMissingItems(ExpectedExistingItems.Keys.ToList());
             foreach (var key in ItemsToSave.Keys)
             {
-                foreach (var lineitem in ((InvoiceMod)ItemsToSave[key]).Items)
+                foreach (InvoiceLineMod lineitem in ((InvoiceMod)ItemsToSave[key]).Items)
                 {
                     string ItemName = getItemName(lineitem);
                     if (ItemName !=null && TheRealItems.ContainsKey(ItemName))
