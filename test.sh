@@ -9,4 +9,4 @@ trap 'kill $pid 2>/dev/null || true' EXIT
 packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 # The tests save user settings: keep them out of the caller's own.
 export XDG_DATA_HOME=$(mktemp -d)
-xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" tests/bin/Debug/net48/Tests.dll "$@"
+xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" tests/bin/Debug/net48/Tests.dll -noshadow "$@"

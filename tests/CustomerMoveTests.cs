@@ -1,0 +1,82 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Xml.Linq;
+using ElbeVo;
+using ElbeVo.quareRix;
+using syraTor;
+using Xunit;
+
+namespace Tests
+{
+    public class CustomerMoveTests
+    {
+        [Fact]
+        public void CustomersMoveOnceWithTheirListIdsWrittenBackAndClearRemovesThem()
+        {
+            I360Services services = Harness.Services("customers");
+            QuickBooksIntegration book = Harness.FreshBook(out string file);
+            List<string> progress = new List<string>();
+            BackgroundWorker bw = Harness.Worker(progress);
+            CustomerMove move = new CustomerMove(services, book, ref bw);
+            List<string> loaded = new List<string>();
+            List<MoveItemArgs> moved = new List<MoveItemArgs>();
+            move.LoadItem += (s, e) => loaded.Add(e.StatusString);
+            move.MoveItem += (s, e) => moved.Add(e);
+
+            Dictionary<sObject, object> converted = move.GetAndConvertToQB();
+
+            // Three customer prospects in pages of two: the running total after each page.
+            Assert.Equal(new[] { "2", "3" }, loaded);
+            Assert.Equal(3, converted.Count);
+            Assert.Equal(new[] { "Adams, Ada", "Baker, Ben", "Clark, Cy" }, moved.Select(m => m.CommonName).OrderBy(n => n));
+            Assert.All(moved, m => Assert.Equal("Status OK", m.StatusString));
+            Dictionary<string, object> inBook = move.RetrieveExistingQBItems();
+            QueryResult back = services.Pro.query("SELECT renrono__Prospect_ID__c, renrono__QB_ListID__c FROM renrono__Prospect__c WHERE renrono__QB_ListID__c != null");
+            Assert.Equal(3, back.size);
+            foreach (renrono__Prospect__c p in back.records)
+                Assert.Equal(((CustomerRet)inBook[p.renrono__Prospect_ID__c]).ListID, p.renrono__QB_ListID__c);
+
+            Assert.Empty(new CustomerMove(services, book, ref bw).GetAndConvertToQB());
+            Assert.Equal(3, move.ClearAllItems());
+            Assert.Empty(move.RetrieveExistingQBItems());
+        }
+
+        [Fact]
+        public void ATakenNameIsRetriedWithANumberAppended()
+        {
+            I360Services services = Harness.Services("rename");
+            QuickBooksIntegration book = Harness.FreshBook(out string file);
+            // Someone else already holds the name the prospect would get.
+            Assert.Equal(StatusOK.Success, book.ProcessRequest(RequestBuilder.AddCustomer(new CustomerAdd { Name = "Evans, Eve | PR3001", FirstName = "Other" })).Status);
+            BackgroundWorker bw = Harness.Worker(new List<string>());
+            CustomerMove move = new CustomerMove(services, book, ref bw);
+
+            move.GetAndConvertToQB();
+
+            List<string> names = XDocument.Load(file).Root.Elements("CustomerRet").Select(c => (string)c.Element("Name")).ToList();
+            Assert.Contains("Evans, Eve | PR30010", names);
+            Assert.Equal("Evans, Eve | PR30010", ((CustomerAdd)move.ChangeObjectName(new CustomerAdd { Name = "Evans, Eve | PR3001" }, 0)).Name);
+            Assert.Equal("Evans, Eve | PR30011", ((CustomerAdd)move.ChangeObjectName(new CustomerAdd { Name = "Evans, Eve | PR30010" }, 1)).Name);
+        }
+
+        [Fact]
+        public void TheReplyStatusIsSuccessMixedOrFailure()
+        {
+            QuickBooksIntegration book = Harness.FreshBook(out string file);
+            CustomerAdd first = new CustomerAdd { Name = "Status One" };
+            CustomerAdd second = new CustomerAdd { Name = "Status Two" };
+
+            RequestResponse allNew = book.ProcessRequest(RequestBuilder.AddCustomers(new List<CustomerAdd> { first }));
+            RequestResponse mixed = book.ProcessRequest(RequestBuilder.AddCustomers(new List<CustomerAdd> { second, first }));
+            RequestResponse allTaken = book.ProcessRequest(RequestBuilder.AddCustomers(new List<CustomerAdd> { first, second }));
+
+            Assert.Equal(StatusOK.Success, allNew.Status);
+            Assert.Equal(StatusOK.Mixed, mixed.Status);
+            Assert.Equal(3100, mixed.Results[1].statusCode);
+            Assert.Single(mixed.Messages);
+            Assert.Equal(StatusOK.Failure, allTaken.Status);
+            Assert.Equal(StatusOK.Failure, new RequestResponse(allNew.OriginalRequest, null).Status);
+        }
+    }
+}
