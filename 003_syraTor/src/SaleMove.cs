@@ -86,10 +86,9 @@ namespace syraTor
             // out, so nothing is exported twice.
             if (!ForceDownloadAll) q += " AND renrono__QB_List_Id__c = null ";
 
-            // The "hh" specifier is the 12-hour clock, so a cutoff in the afternoon is written as
-            // its morning hour (15:30 becomes 03:30) and the filter starts up to 12 hours early;
+            // The "HH" specifier is the 24-hour clock, so a cutoff of 15:30 is written as 15:30;
             // the "Z" suffix is a literal and no UTC conversion is done.
-            if (CutoffDate != null) q += " AND CreatedDate >= " + CutoffDate.Value.ToString("yyyy-MM-ddThh:mm:ssZ");
+            if (CutoffDate != null) q += " AND CreatedDate >= " + CutoffDate.Value.ToString("yyyy-MM-ddTHH:mm:ssZ");
 
             return q;
         }
