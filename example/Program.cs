@@ -59,6 +59,11 @@ namespace Example
             throw new ArgumentException("Unknown move: " + move);
         }
 
+        static string Describe(InvoiceAdd invoice)
+        {
+            return invoice.RefNumber + " = " + string.Join(" + ", Array.ConvertAll(invoice.Items, l => ((InvoiceLineAdd)l).ItemRef.FullName + " " + ((InvoiceLineAdd)l).Amount));
+        }
+
         /// <summary>
         /// Runs the move on a BackgroundWorker, as the UI does, and prints its events and progress.
         /// </summary>
@@ -66,6 +71,9 @@ namespace Example
         {
             BackgroundWorker bw = new BackgroundWorker { WorkerReportsProgress = true };
             QBIOpenAndMove move = MakeMove(name, services, book, ref bw);
+            // The accounts the user picks in the UI; the sample company has both.
+            move.PreferredARAccount = "Accounts Receivable";
+            move.PreferredIncomeAccount = "Sales Income";
             move.LoadItem += (s, e) => Console.WriteLine("Loaded: " + e.StatusString);
             move.MoveItem += (s, e) => Console.WriteLine("Moved " + e.Progress + "/" + e.ProgressMax + " " + e.CommonName + ": " + e.StatusString);
             bw.ProgressChanged += (s, e) => Console.Write(e.UserState);
@@ -73,6 +81,9 @@ namespace Example
             {
                 if (clear)
                     e.Result = "Cleared: " + move.ClearAllItems();
+                else if (move is QBProducts)
+                    e.Result = "Items: " + string.Join(", ", ((QBProducts)move).GetItems().Keys) + "\nConverted, not saved: "
+                        + string.Join("; ", new List<object>(move.GetAndConvertToQB().Values).ConvertAll(i => Describe((InvoiceAdd)i)));
                 else if (move is MaterialMove)
                     e.Result = "Retrieved: " + string.Join(", ", move.RetrieveFromForce(false, null).ConvertAll(m => m.Id));
                 else
