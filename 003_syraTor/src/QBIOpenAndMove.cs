@@ -126,13 +126,14 @@ namespace syraTor
         {
             Dictionary<sObject, object> ConvertedList = new Dictionary<sObject, object>();
             // Each sale is converted on its own. A sale that fails to convert is reported and left
-            // out of the result, and the rest still convert.
+            // out of the result, and the rest still convert; one that ConvertOne skips (null) is
+            // left out too.
             foreach (sObject item in ForceItems)
             {
                 try
                 {
                     Object toAdd = ConvertOne(item);
-                    ConvertedList.Add(item, toAdd);
+                    if (toAdd != null) ConvertedList.Add(item, toAdd);
                 }
                 catch (System.Exception ex)
                 {
