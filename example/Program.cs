@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Threading;
 using ElbeVo;
+using ElbeVo.quareRix;
 using ILogin;
 using syraTor;
 
@@ -60,12 +61,30 @@ namespace Example
         }
 
         /// <summary>
+        /// The project moves take the installed materials as a third list, so the caller runs their
+        /// steps itself: existing invoices, sale items, conversion with the materials, save.
+        /// </summary>
+        static int MoveProjects(QBIOpenAndMove move, List<sObject> materials)
+        {
+            Dictionary<string, object> existing = move.RetrieveExistingQBItems();
+            List<sObject> items = move.RetrieveFromForce(false, null);
+            Dictionary<sObject, object> converted = move is ProjectMove
+                ? ((ProjectMove)move).ConvertListToQBItem(items, existing, materials)
+                : ((ProjectEditMove)move).ConvertListToQBItem(items, existing, materials);
+            move.SaveToQB(converted);
+            return converted.Count;
+        }
+
+        /// <summary>
         /// Runs the move on a BackgroundWorker, as the UI does, and prints its events and progress.
         /// </summary>
         static int Move(I360Services services, QuickBooksIntegration book, string name, bool clear)
         {
             BackgroundWorker bw = new BackgroundWorker { WorkerReportsProgress = true };
             QBIOpenAndMove move = MakeMove(name, services, book, ref bw);
+            // The accounts the UI lets the user pick, from the sample company.
+            move.PreferredARAccount = "Accounts Receivable";
+            move.PreferredIncomeAccount = "Sales Income";
             move.LoadItem += (s, e) => Console.WriteLine("Loaded: " + e.StatusString);
             move.MoveItem += (s, e) => Console.WriteLine("Moved " + e.Progress + "/" + e.ProgressMax + " " + e.CommonName + ": " + e.StatusString);
             bw.ProgressChanged += (s, e) => Console.Write(e.UserState);
@@ -75,6 +94,8 @@ namespace Example
                     e.Result = "Cleared: " + move.ClearAllItems();
                 else if (move is MaterialMove)
                     e.Result = "Retrieved: " + string.Join(", ", move.RetrieveFromForce(false, null).ConvertAll(m => m.Id));
+                else if (move is ProjectMove || move is ProjectEditMove)
+                    e.Result = "Converted: " + MoveProjects(move, new MaterialMove(services, book, ref bw).RetrieveFromForce(false, null));
                 else
                     e.Result = "Converted: " + move.GetAndConvertToQB().Count;
             };

@@ -38,7 +38,8 @@ namespace Tests
                 Assert.Equal(((CustomerRet)inBook[p.renrono__Prospect_ID__c]).ListID, p.renrono__QB_ListID__c);
 
             Assert.Empty(new CustomerMove(services, book, ref bw).GetAndConvertToQB());
-            Assert.Equal(3, move.ClearAllItems());
+            // The three moved and the customer the sample company already has.
+            Assert.Equal(4, move.ClearAllItems());
             Assert.Empty(move.RetrieveExistingQBItems());
         }
 

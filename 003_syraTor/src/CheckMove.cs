@@ -235,62 +235,53 @@ namespace syraTor
         public override Dictionary<string, object> RetrieveExistingQBItems()
         {
             Dictionary<string, object> ExistingQBItems = new Dictionary<string, object>();
-            // Paired letters give 13 ranges: A to Bzzzz, C to Dzzzz, and so on up to Y to Zzzzz.
-            string[] chrs = new string[] { "A", "C", "E", "G", "I", "K", "M", "O", "Q", "S", "U", "W", "Y"};
-            string[] chrs1 = new string[] { "B", "D", "F", "H", "J", "L", "N", "P", "R", "T", "V", "X", "Z"};
-            for (int i = 0; i < chrs.Length; i++)
+            // One query for every check in the company file.
+            QBXML qbxml = RequestBuilder.CheckQueryRq_All();
+            if (qbxml != null)
             {
-                if (bKill)
+                RequestResponse resp = mQBLogin.ProcessRequest(qbxml);
+                if (resp.RequestReply.Items != null)
                 {
-                    break;
-                }
-                QBXML qbxml = RequestBuilder.CustomerQueryRq_ByNameRange(chrs[i], chrs1[i] + "zzzz", ActiveStatus.All);
-                if (qbxml != null)
-                {
-                    RequestResponse resp = mQBLogin.ProcessRequest(qbxml);
-                    if (resp.RequestReply.Items != null)
+                    QBXMLMsgsRs inside = (QBXMLMsgsRs)resp.RequestReply.Items[0];
+                    if (inside.Items != null)
                     {
-                        QBXMLMsgsRs inside = (QBXMLMsgsRs)resp.RequestReply.Items[0];
-                        if (inside.Items != null)
+                        CheckQueryRsType knownchecks = (CheckQueryRsType)inside.Items[0];
+                        if (knownchecks.CheckRet != null)
                         {
-                            BillQueryRsType knownvendors = (BillQueryRsType)inside.Items[0];
-                            if (knownvendors.BillRet != null)
+                            foreach (CheckRet b in knownchecks.CheckRet)
                             {
-                                foreach (BillRet b in knownvendors.BillRet)
+                                if (bKill)
                                 {
-                                    if (bKill)
+                                    break;
+                                }
+                                string strReg = string.Empty;
+                                // Matches a tag such as "[PR1234]" with at least three digits.
+                                // The brackets are stripped, and the last tag in the memo
+                                // wins.
+                                string pattern = @"\[PR\d{3}\d*\]";
+                                if (b.Memo != null && !string.IsNullOrEmpty(b.Memo))
+                                {
+                                    foreach (Match match in Regex.Matches(b.Memo, pattern))
                                     {
-                                        break;
+                                        strReg = match.Value.Replace("[", "").Replace("]", "");
                                     }
-                                    string strReg = string.Empty;
-                                    // Matches a tag such as "[PR1234]" with at least three digits.
-                                    // The brackets are stripped, and the last tag in the memo
-                                    // wins.
-                                    string pattern = @"\[PR\d{3}\d*\]";
-                                    if (b.Memo != null && !string.IsNullOrEmpty(b.Memo))
-                                    {
-                                        foreach (Match match in Regex.Matches(b.Memo, pattern))
-                                        {
-                                            strReg = match.Value.Replace("[", "").Replace("]", "");
-                                        }
-                                    }
-                                    string TxnID = b.TxnID;
+                                }
+                                string TxnID = b.TxnID;
 
-                                    if (strReg != string.Empty)
+                                if (strReg != string.Empty)
+                                {
+                                    // Only the first record with a given tag is kept. Later
+                                    // ones with the same tag are ignored.
+                                    if (!ExistingQBItems.ContainsKey(strReg))
                                     {
-                                        // Only the first record with a given tag is kept. Later
-                                        // ones with the same tag are ignored.
-                                        if (!ExistingQBItems.ContainsKey(strReg))
-                                        {
-                                            ExistingQBItems.Add(strReg, b);
-                                        }
+                                        ExistingQBItems.Add(strReg, b);
                                     }
-                                    else
-                                    {
-                                        // Untagged records are keyed by TxnID. Add throws if a
-                                        // TxnID repeats.
-                                        ExistingQBItems.Add(TxnID, b);
-                                    }
+                                }
+                                else
+                                {
+                                    // Untagged records are keyed by TxnID. Add throws if a
+                                    // TxnID repeats.
+                                    ExistingQBItems.Add(TxnID, b);
                                 }
                             }
                         }
@@ -307,7 +298,7 @@ namespace syraTor
             {
                 return 0;
             }
-            QBXML request = RequestBuilder.RemoveCustomers(list);
+            QBXML request = RequestBuilder.RemoveChecks(list);
             RequestResponse rs = mQBLogin.ProcessRequest(request);
             int count = 0;
             // OK counts every item as removed and Failure counts none. Any other status counts the

@@ -1112,7 +1112,7 @@ namespace syraTor
 
 		public override object ChangeObjectName(object incoming, int increment)
 		{
-			return (InvoiceAdd)incoming;
+			return (InvoiceMod)incoming;
 		}
 
 		/// <summary>
@@ -1172,9 +1172,12 @@ namespace syraTor
 			if (this.SaleItemIsSupported)
 			{
 				List<sObject> updatedSaleItems = new List<sObject>();
+				// Material lines carry the Id of their project's first sale item, so an Id can
+				// repeat; only its first line is written.
+				HashSet<string> updated = new HashSet<string>();
 				foreach (InvoiceLineRet line in ExistingInvoice.Items)
 				{
-					if (line.Other2 != null)
+					if (line.Other2 != null && updated.Add(line.Other2))
 					{
 						renrono__Sale_Item__c saleItem = new renrono__Sale_Item__c();
 						saleItem.Id = line.Other2;

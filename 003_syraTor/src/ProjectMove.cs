@@ -168,8 +168,8 @@ namespace syraTor
         {
             foreach (sObject sObj in Materials)
             {
-                cyvazo__Materials_List__c material = (cyvazo__Materials_List__c)sObj;
-                if (material.cyvazo__Project__c == saleItem.cyvazo__Project__r.Id)
+                supportworks__Materials_List__c material = (supportworks__Materials_List__c)sObj;
+                if (material.supportworks__Project__c == saleItem.cyvazo__Project__r.Id)
                 {
                     ConvertLineItem(saleItem, invoice, material);
                 }
@@ -800,7 +800,7 @@ namespace syraTor
         /// Material line: the amount is always zero and the quantity is the installed quantity. The
         /// barcode serves as the item name.
         /// </summary>
-        private void ConvertLineItem(renrono__Sale_Item__c saleItem, InvoiceAdd invoice, cyvazo__Materials_List__c material)
+        private void ConvertLineItem(renrono__Sale_Item__c saleItem, InvoiceAdd invoice, supportworks__Materials_List__c material)
         {
             renrono__Project__c project = saleItem.cyvazo__Project__r;
             renrono__Sale__c sale = saleItem.renrono__Sale__r;
@@ -815,7 +815,7 @@ namespace syraTor
             newLineItem.Amount = "0.00";
             // The installed quantity must have a value; .Value on an empty nullable throws, and
             // the caller's catch drops the whole sale item row.
-            newLineItem.Quantity = material.cyvazo__Installed_Quantity__c.Value.ToString("#.0");
+            newLineItem.Quantity = material.supportworks__Installed_Quantity__c.Value.ToString("#.0");
 
             if (saleItem.renrono__Vendor__r != null) { newLineItem.Other1 = saleItem.renrono__Vendor__r.Name; }
             newLineItem.Other2 = saleItem.Id; //Maintain Who they are ref: Sale_Item id from Force
@@ -823,7 +823,7 @@ namespace syraTor
             newLineItem.ItemRef = new ItemRef();
 
             // The barcode must be non-null, because Length is read on it directly.
-            itemName = material.cyvazo__Barcode__c;
+            itemName = material.supportworks__Barcode__c;
             if (itemName.Length > 30) { itemName = itemName.Substring(0, 30); }//Max 30 chars (just to be safe (actually is 31 chars))
             newLineItem.ItemRef.FullName = itemName; //Quickbooks pulls the items you already have with the same entire name if it already exists.
             if (ExistingItems.ContainsKey(itemName))
@@ -845,7 +845,7 @@ namespace syraTor
             else
             {
                 // For a new item, the full, untruncated barcode is kept as the description.
-                newLineItem.Desc = material.cyvazo__Barcode__c;
+                newLineItem.Desc = material.supportworks__Barcode__c;
             }
 
             lines.Add(newLineItem);

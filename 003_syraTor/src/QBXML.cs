@@ -68,6 +68,7 @@ namespace syraTor {
         [System.Xml.Serialization.XmlElementAttribute("BillAddRq", typeof(BillAddRqType))]
         [System.Xml.Serialization.XmlElementAttribute("BillModRq", typeof(BillModRqType))]
         [System.Xml.Serialization.XmlElementAttribute("CheckAddRq", typeof(CheckAddRqType))]
+        [System.Xml.Serialization.XmlElementAttribute("CheckQueryRq", typeof(CheckQueryRqType))]
         [System.Xml.Serialization.XmlElementAttribute("ClassQueryRq", typeof(ClassQueryRqType))]
         [System.Xml.Serialization.XmlElementAttribute("CompanyQueryRq", typeof(CompanyQueryRqType))]
         [System.Xml.Serialization.XmlElementAttribute("CreditCardChargeAddRq", typeof(CreditCardChargeAddRqType))]
@@ -131,8 +132,8 @@ namespace syraTor {
         [System.Xml.Serialization.XmlElementAttribute("AccountQueryRs", typeof(AccountQueryRsType))]
         [System.Xml.Serialization.XmlElementAttribute("BillAddRs", typeof(BillAddRsType))]
         [System.Xml.Serialization.XmlElementAttribute("BillModRs", typeof(BillModRsType))]
-        [System.Xml.Serialization.XmlElementAttribute("BillQueryRs", typeof(BillQueryRsType))]
         [System.Xml.Serialization.XmlElementAttribute("CheckAddRs", typeof(CheckAddRsType))]
+        [System.Xml.Serialization.XmlElementAttribute("CheckQueryRs", typeof(CheckQueryRsType))]
         [System.Xml.Serialization.XmlElementAttribute("ClassModRs", typeof(ClassModRsType))]
         [System.Xml.Serialization.XmlElementAttribute("ClassQueryRs", typeof(ClassQueryRsType))]
         [System.Xml.Serialization.XmlElementAttribute("CompanyQueryRs", typeof(CompanyQueryRsType))]
@@ -366,6 +367,27 @@ namespace syraTor {
                 this.checkAddField = value;
             }
         }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string requestID {
+            get {
+                return this.requestIDField;
+            }
+            set {
+                this.requestIDField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CheckQueryRqType {
+        
+        private string requestIDField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -1457,9 +1479,9 @@ namespace syraTor {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class BillQueryRsType {
+    public partial class CheckAddRsType {
         
-        private BillRet[] billRetField;
+        private CheckRet checkRetField;
         
         private string requestIDField;
         
@@ -1470,13 +1492,12 @@ namespace syraTor {
         private string statusMessageField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("BillRet")]
-        public BillRet[] BillRet {
+        public CheckRet CheckRet {
             get {
-                return this.billRetField;
+                return this.checkRetField;
             }
             set {
-                this.billRetField = value;
+                this.checkRetField = value;
             }
         }
         
@@ -1530,9 +1551,9 @@ namespace syraTor {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class CheckAddRsType {
+    public partial class CheckQueryRsType {
         
-        private CheckRet checkRetField;
+        private CheckRet[] checkRetField;
         
         private string requestIDField;
         
@@ -1543,7 +1564,8 @@ namespace syraTor {
         private string statusMessageField;
         
         /// <remarks/>
-        public CheckRet CheckRet {
+        [System.Xml.Serialization.XmlElementAttribute("CheckRet")]
+        public CheckRet[] CheckRet {
             get {
                 return this.checkRetField;
             }
@@ -3413,40 +3435,6 @@ namespace syraTor {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
     public partial class BillMod {
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
-    public partial class BillRet {
-        
-        private string txnIDField;
-        
-        private string memoField;
-        
-        /// <remarks/>
-        public string TxnID {
-            get {
-                return this.txnIDField;
-            }
-            set {
-                this.txnIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string Memo {
-            get {
-                return this.memoField;
-            }
-            set {
-                this.memoField = value;
-            }
-        }
     }
     
     /// <remarks/>
@@ -5773,6 +5761,9 @@ namespace syraTor {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
     public enum TxnDelType {
+        
+        /// <remarks/>
+        Check,
         
         /// <remarks/>
         Invoice,

@@ -503,6 +503,23 @@ namespace syraTor
         }
 
         /// <summary>
+        /// Deletes checks by TxnID through TxnDelRq. Every value must be a CheckRet.
+        /// </summary>
+        static public QBXML RemoveChecks(Dictionary<string, object> Checks)
+        {
+            List<Object> items = new List<Object>();
+            foreach (CheckRet check in Checks.Values)
+            {
+                TxnDelRqType request = new TxnDelRqType();
+                request.requestID = RequestID.ToString();
+                request.TxnDelType = TxnDelType.Check;
+                request.TxnID = check.TxnID;
+                items.Add(request);
+            }
+            return BuildRequestMessage(items.ToArray(), QBXMLMsgsRqOnError.continueOnError);
+        }
+
+        /// <summary>
         /// Wraps the requests in one QBXMLMsgsRq whose onError applies to the whole set. That set
         /// is then wrapped as the only item of the QBXML root.
         /// </summary>
@@ -612,6 +629,16 @@ namespace syraTor
         static public QBXML PaymentMethodQueryRq_All()
         {
             PaymentMethodQueryRqType RequestList = new PaymentMethodQueryRqType();
+            RequestList.requestID = RequestID.ToString();
+            return BuildRequestMessage(new Object[] { RequestList }, QBXMLMsgsRqOnError.continueOnError);
+        }
+
+        /// <summary>
+        /// Check query with no filters, asking for every check.
+        /// </summary>
+        static public QBXML CheckQueryRq_All()
+        {
+            CheckQueryRqType RequestList = new CheckQueryRqType();
             RequestList.requestID = RequestID.ToString();
             return BuildRequestMessage(new Object[] { RequestList }, QBXMLMsgsRqOnError.continueOnError);
         }

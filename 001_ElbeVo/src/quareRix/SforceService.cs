@@ -235,7 +235,6 @@ namespace ElbeVo.quareRix {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Account))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(cyvazo__Materials_List__c))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(renrono__Project__c))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(renrono__Prospect__c))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(renrono__Receipt__c))]

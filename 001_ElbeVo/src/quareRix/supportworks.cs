@@ -471,67 +471,6 @@ namespace ElbeVo.quareRix {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
-    public partial class cyvazo__Materials_List__c : sObject {
-        
-        private string cyvazo__Barcode__cField;
-        
-        private System.Nullable<double> cyvazo__Installed_Quantity__cField;
-        
-        private bool cyvazo__Installed_Quantity__cFieldSpecified;
-        
-        private string cyvazo__Project__cField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string cyvazo__Barcode__c {
-            get {
-                return this.cyvazo__Barcode__cField;
-            }
-            set {
-                this.cyvazo__Barcode__cField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Nullable<double> cyvazo__Installed_Quantity__c {
-            get {
-                return this.cyvazo__Installed_Quantity__cField;
-            }
-            set {
-                this.cyvazo__Installed_Quantity__cField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool cyvazo__Installed_Quantity__cSpecified {
-            get {
-                return this.cyvazo__Installed_Quantity__cFieldSpecified;
-            }
-            set {
-                this.cyvazo__Installed_Quantity__cFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string cyvazo__Project__c {
-            get {
-                return this.cyvazo__Project__cField;
-            }
-            set {
-                this.cyvazo__Project__cField = value;
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9221.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.enterprise.soap.sforce.com")]
     public partial class supportworks__Materials_List__c : sObject {
         
         private string supportworks__Barcode__cField;
