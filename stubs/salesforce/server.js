@@ -17,6 +17,8 @@
 // }
 // A parent path X__r follows the lookup field X__c (a standard one, Account, follows AccountId); the
 // parent's type is the type that holds its Id.
+// A value "TODAY", "TODAY-n" or "TODAY+n" is the date n days from the day the stand-in starts, so
+// data can stay inside look-backs that count from the present.
 'use strict';
 const fs = require('fs');
 const path = require('path');
@@ -49,7 +51,10 @@ function loadOrg(file, n) {
     if (!org.types.has(lc(t))) { org.types.set(lc(t), t); org.records[t] = []; org.names.set(lc(t), new Map()); }
   }
   for (const [t, list] of Object.entries(d.records || {})) {
-    for (const rec of list) { org.records[t].push(rec); org.byId.set(rec.Id, { type: t, rec }); learn(org, t, rec); }
+    for (const rec of list) {
+      for (const k in rec) if (/^TODAY([+-]\d+)?$/.test(rec[k])) rec[k] = day(Number(rec[k].slice(5)));
+      org.records[t].push(rec); org.byId.set(rec.Id, { type: t, rec }); learn(org, t, rec);
+    }
   }
   for (const [t, rels] of Object.entries(d.relationships || {})) {
     const m = new Map();
@@ -63,6 +68,7 @@ function learn(org, type, rec) { const m = org.names.get(lc(type)); for (const k
 const spell = (org, type, name) => (org.names.get(lc(type)) || new Map()).get(lc(name)) || name;
 function get(rec, name) { const l = lc(name); for (const k in rec) if (lc(k) === l) return rec[k]; return null; }
 const isNull = v => v === null || v === undefined || v === '';
+function day(n) { const d = new Date(); d.setDate(d.getDate() + n); return d.toISOString().slice(0, 10); }
 
 function typeOf(org, name) {
   const t = org.types.get(lc(name));
