@@ -23,6 +23,7 @@ namespace Tests
             List<MoveItemArgs> moved = new List<MoveItemArgs>();
             move.LoadItem += (s, e) => loaded.Add(e.StatusString);
             move.MoveItem += (s, e) => moved.Add(e);
+            int before = move.RetrieveExistingQBItems().Count;
 
             Dictionary<sObject, object> converted = move.GetAndConvertToQB();
 
@@ -38,8 +39,8 @@ namespace Tests
                 Assert.Equal(((CustomerRet)inBook[p.renrono__Prospect_ID__c]).ListID, p.renrono__QB_ListID__c);
 
             Assert.Empty(new CustomerMove(services, book, ref bw).GetAndConvertToQB());
-            // The three moved and the customer the sample company already has.
-            Assert.Equal(4, move.ClearAllItems());
+            // The three moved and the customers the sample company already has.
+            Assert.Equal(before + 3, move.ClearAllItems());
             Assert.Empty(move.RetrieveExistingQBItems());
         }
 

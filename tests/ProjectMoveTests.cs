@@ -20,6 +20,7 @@ namespace Tests
             ProjectMove move = new ProjectMove(services, book, ref bw);
             List<MoveItemArgs> moved = new List<MoveItemArgs>();
             move.MoveItem += (s, e) => moved.Add(e);
+            int before = move.RetrieveExistingQBItems().Count;
 
             MoveWithMaterials(move, services, book, bw);
 
@@ -36,7 +37,7 @@ namespace Tests
             AssertLineIdsWrittenBack(services, invoices, "cyvazo__Project__r", i => i.cyvazo__Project__r, 3);
 
             Assert.Empty(MoveWithMaterials(new ProjectMove(services, book, ref bw), services, book, bw));
-            Assert.Equal(2, move.ClearAllItems());
+            Assert.Equal(before + 2, move.ClearAllItems());
             Assert.Empty(move.RetrieveExistingQBItems());
         }
 
@@ -47,7 +48,9 @@ namespace Tests
             QuickBooksIntegration book = Harness.FreshBook(out string file);
             BackgroundWorker bw = Harness.Worker(new List<string>());
             // The invoices to change, made without materials.
-            new ProjectMove(services, book, ref bw).GetAndConvertToQB();
+            ProjectMove first = new ProjectMove(services, book, ref bw);
+            int before = first.RetrieveExistingQBItems().Count;
+            first.GetAndConvertToQB();
             string txnID = (string)Invoices(file)["P-3001"].Element("TxnID");
             ProjectEditMove move = new ProjectEditMove(services, book, ref bw);
             List<MoveItemArgs> moved = new List<MoveItemArgs>();
@@ -65,7 +68,7 @@ namespace Tests
             Assert.Equal(1250, project.supportworks__QB_LastSyncTotal__c);
             AssertLineIdsWrittenBack(services, invoices, "supportworks__Project__r", i => i.supportworks__Project__r, 2);
 
-            Assert.Equal(2, move.ClearAllItems());
+            Assert.Equal(before + 2, move.ClearAllItems());
         }
 
         [Fact]
