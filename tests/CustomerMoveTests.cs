@@ -16,8 +16,7 @@ namespace Tests
         {
             I360Services services = Harness.Services("customers");
             QuickBooksIntegration book = Harness.FreshBook(out string file);
-            List<string> progress = new List<string>();
-            BackgroundWorker bw = Harness.Worker(progress);
+            BackgroundWorker bw = Harness.Worker(new List<string>());
             CustomerMove move = new CustomerMove(services, book, ref bw);
             List<string> loaded = new List<string>();
             List<MoveItemArgs> moved = new List<MoveItemArgs>();

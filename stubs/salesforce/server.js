@@ -103,24 +103,18 @@ function literal(type, raw) {
   if (type === 'STRING') return raw.slice(1, -1).replace(/\\(.)/g, (m, c) => ({ n: '\n', r: '\r', t: '\t' })[c] || c);
   return raw;
 }
-function like(v, pat) {
-  const re = pat.replace(/[.*+?^${}()|[\]\\]/g, '\\$&').replace(/%/g, '.*').replace(/_/g, '.');
-  return new RegExp('^' + re + '$', 'is').test(String(v));
-}
 function condition(org, c) {
   const parts = c.field.split('.'), op = c.operator.toUpperCase();
   let values;
   if (c.literalType === 'SUBQUERY') { // semi-join: the values of the subquery's one field
     const f = (c.valueQuery.fields[0].relationships || []).concat(c.valueQuery.fields[0].field);
     values = select(org, c.valueQuery).map(r => resolve(org, r.rec, f)).filter(v => !isNull(v));
-  } else if (Array.isArray(c.value)) {
-    values = c.value.map(v => literal(Array.isArray(c.literalType) ? c.literalType[0] : c.literalType, v));
   }
   const lit = values ? null : literal(c.literalType, c.value);
   return rec => {
     let v = resolve(org, rec, parts);
     if (isNull(v) && c.literalType === 'BOOLEAN') v = 'false'; // a checkbox is never null
-    if (op === 'IN' || op === 'NOT IN') return (!isNull(v) && values.some(x => compare(v, x) === 0)) === (op === 'IN');
+    if (op === 'IN') return !isNull(v) && values.some(x => compare(v, x) === 0);
     if (lit === null) return (op === '=') === isNull(v);
     if (isNull(v)) return op === '!=' || op === '<>';
     const d = compare(v, lit);
@@ -131,13 +125,12 @@ function condition(org, c) {
       case '<=': return d <= 0;
       case '>': return d > 0;
       case '>=': return d >= 0;
-      case 'LIKE': return like(v, lit);
     }
     throw fault('MALFORMED_QUERY', `unsupported operator ${c.operator}`);
   };
 }
 // The parser gives WHERE as a right-leaning chain with paren counts; rebuild it with
-// NOT above AND above OR.
+// AND above OR.
 function compileWhere(org, where) {
   if (!where) return () => true;
   const toks = [];
@@ -152,10 +145,9 @@ function compileWhere(org, where) {
   }
   let i = 0;
   const or = () => { let f = and(); while (toks[i] === 'OR') { i++; const a = f, b = and(); f = r => a(r) || b(r); } return f; };
-  const and = () => { let f = not(); while (toks[i] === 'AND') { i++; const a = f, b = not(); f = r => a(r) && b(r); } return f; };
-  const not = () => {
+  const and = () => { let f = term(); while (toks[i] === 'AND') { i++; const a = f, b = term(); f = r => a(r) && b(r); } return f; };
+  const term = () => {
     const t = toks[i++];
-    if (t === 'NOT') { const f = not(); return r => !f(r); }
     if (t === '(') { const f = or(); if (toks[i++] !== ')') throw fault('MALFORMED_QUERY', 'unbalanced parentheses'); return f; }
     if (typeof t === 'function') return t;
     throw fault('MALFORMED_QUERY', 'unexpected token in WHERE');
@@ -169,18 +161,18 @@ function select(org, q, rows) {
   if (!rows) { const t = typeOf(org, q.sObject); rows = org.records[t].map(rec => ({ type: t, rec })); }
   const test = compileWhere(org, q.where);
   rows = rows.filter(r => test(r.rec));
-  const order = (q.orderBy || []).map(o => ({ parts: o.field.split('.'), desc: o.order === 'DESC', nullsLast: o.nulls === 'LAST' }));
+  const order = (q.orderBy || []).map(o => o.field.split('.'));
   rows.sort((x, y) => {
     for (const o of order) {
-      const a = resolve(org, x.rec, o.parts), b = resolve(org, y.rec, o.parts);
+      const a = resolve(org, x.rec, o), b = resolve(org, y.rec, o);
       if (isNull(a) && isNull(b)) continue;
-      if (isNull(a) || isNull(b)) return (isNull(a) ? -1 : 1) * (o.nullsLast ? -1 : 1);
+      if (isNull(a) || isNull(b)) return isNull(a) ? -1 : 1; // nulls first, as SOQL sorts ascending
       const d = compare(a, b);
-      if (d) return o.desc ? -d : d;
+      if (d) return d;
     }
     return 0;
   });
-  return q.limit !== undefined ? rows.slice(0, q.limit) : rows;
+  return rows;
 }
 // The select list as a tree: field -> null, parent relationship -> subtree, child subquery -> query.
 function selectTree(org, type, fields) {
