@@ -44,6 +44,28 @@ namespace Tests
         }
 
         [Fact]
+        public void AProspectMatchedToAnExistingCustomerGetsItsListIdAndTagsTheNotes()
+        {
+            I360Services services = Harness.Services("match");
+            QuickBooksIntegration book = Harness.FreshBook(out string file);
+            // Same names and postal code, the address in other case, a phone the customer lacks.
+            book.ProcessRequest(RequestBuilder.AddCustomer(new CustomerAdd { Name = "Ruiz, Ana | PR9999", FirstName = "Ana", LastName = "Ruiz",
+                BillAddress = new BillAddress { Addr1 = "5 Pine Rd", PostalCode = "60602" }, Notes = "old account" }));
+            int customers = XDocument.Load(file).Root.Elements("CustomerRet").Count();
+            BackgroundWorker bw = Harness.Worker(new List<string>());
+
+            Assert.Empty(new CustomerMove(services, book, ref bw).GetAndConvertToQB());
+            Assert.Empty(new CustomerMove(services, book, ref bw).GetAndConvertToQB());
+
+            List<XElement> inBook = XDocument.Load(file).Root.Elements("CustomerRet").ToList();
+            XElement ana = inBook.Single(c => (string)c.Element("Name") == "Ruiz, Ana | PR9999");
+            Assert.Equal(customers, inBook.Count);
+            Assert.Equal("old account - [PR2005]", (string)ana.Element("Notes"));
+            renrono__Prospect__c back = (renrono__Prospect__c)services.Pro.query("SELECT renrono__QB_ListID__c FROM renrono__Prospect__c").records.Single();
+            Assert.Equal((string)ana.Element("ListID"), back.renrono__QB_ListID__c);
+        }
+
+        [Fact]
         public void ATakenNameIsRetriedWithANumberAppended()
         {
             I360Services services = Harness.Services("rename");

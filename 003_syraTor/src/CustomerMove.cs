@@ -165,6 +165,7 @@ namespace syraTor
 				CustomerMod custmod = new CustomerMod();
 				custmod.Notes = ExistingCustomer.Notes + " - [" + prospect.renrono__Prospect_ID__c + "]";
 				custmod.ListID = ExistingCustomer.ListID;
+				custmod.EditSequence = ExistingCustomer.EditSequence;
 				mQBLogin.ProcessRequest(RequestBuilder.UpdateCustomer(custmod));// Add notes with Salesforce ID                                                              
 			}
 			return ExistingCustomer.ListID;

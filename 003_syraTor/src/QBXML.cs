@@ -3783,6 +3783,8 @@ namespace syraTor {
         
         private string listIDField;
         
+        private string editSequenceField;
+        
         private string notesField;
         
         /// <remarks/>
@@ -3792,6 +3794,16 @@ namespace syraTor {
             }
             set {
                 this.listIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string EditSequence {
+            get {
+                return this.editSequenceField;
+            }
+            set {
+                this.editSequenceField = value;
             }
         }
         
@@ -3817,6 +3829,8 @@ namespace syraTor {
         
         private string listIDField;
         
+        private string editSequenceField;
+        
         private string firstNameField;
         
         private string lastNameField;
@@ -3834,6 +3848,16 @@ namespace syraTor {
             }
             set {
                 this.listIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string EditSequence {
+            get {
+                return this.editSequenceField;
+            }
+            set {
+                this.editSequenceField = value;
             }
         }
         
