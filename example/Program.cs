@@ -116,7 +116,7 @@ namespace Example
                 done.Set();
             };
             bw.RunWorkerAsync();
-            done.WaitOne();
+            while (!done.WaitOne(50)) System.Windows.Forms.Application.DoEvents();
             return exit;
         }
     }
