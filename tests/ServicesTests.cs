@@ -56,11 +56,14 @@ namespace Tests
             ForceLogin login = SignIn();
             I360Services services = new I360Services(login);
             string before = services.SessionID;
+            ElbeVo.quareRix.SforceService pro = services.Pro;
             login.Dispose();
 
             Assert.True(services.RetryConnection());
 
             Assert.NotEqual(before, services.SessionID);
+            // The proxy made before the retry goes on with the new session.
+            Assert.Equal("S-0001", ((renrono__Sale__c)pro.query("SELECT Id, Name FROM renrono__Sale__c").records[0]).Name);
             Assert.True(services.IsObjectInstalled("Account"));
             Assert.Throws<ApplicationException>(() => new I360Services(services.Partner).RetryConnection());
         }

@@ -73,8 +73,8 @@ namespace ElbeVo
         }
 
         /// <summary>
-        /// Replaces only the Partner service. Proxies already built keep the old session ID and
-        /// URL, because each is created once and then cached.
+        /// Replaces the Partner service and moves every proxy already built to the new session ID
+        /// and URL, because each is created once and then cached.
         /// </summary>
         public bool RetryConnection()
         {
@@ -91,6 +91,17 @@ namespace ElbeVo
 
                 TheService.Url = MergeURL(((ILogin.Partner.SforceService)newSession).Url, TheService.Url);
                 TheService.SessionHeaderValue = header;
+
+                if (m_Apex != null) { m_Apex.SessionHeaderValue.sessionId = SessionID; m_Apex.Url = MergeURL(SessionURL, m_Apex.Url); }
+                if (m_GlobalWebServices != null) { m_GlobalWebServices.SessionHeaderValue.sessionId = SessionID; m_GlobalWebServices.Url = MergeURL(SessionURL, m_GlobalWebServices.Url); }
+                if (m_GlobalEleadImportServices != null) { m_GlobalEleadImportServices.SessionHeaderValue.sessionId = SessionID; m_GlobalEleadImportServices.Url = MergeURL(SessionURL, m_GlobalEleadImportServices.Url); }
+                if (m_Pro != null) { m_Pro.SessionHeaderValue.sessionId = SessionID; m_Pro.Url = MergeURL(SessionURL, m_Pro.Url); }
+                if (m_Ent != null) { m_Ent.SessionHeaderValue.sessionId = SessionID; m_Ent.Url = MergeURL(SessionURL, m_Ent.Url); }
+                if (m_Valtevan != null) { m_Valtevan.SessionHeaderValue.sessionId = SessionID; m_Valtevan.Url = MergeURL(SessionURL, m_Valtevan.Url); }
+                if (m_Metadata != null) { m_Metadata.SessionHeaderValue.sessionId = SessionID; m_Metadata.Url = MergeURL(SessionURL, m_Metadata.Url); }
+                if (m_Tooling != null) { m_Tooling.SessionHeaderValue.sessionId = SessionID; m_Tooling.Url = MergeURL(SessionURL, m_Tooling.Url); }
+                if (m_DNCWebServices != null) { m_DNCWebServices.SessionHeaderValue.sessionId = SessionID; m_DNCWebServices.Url = MergeURL(SessionURL, m_DNCWebServices.Url); }
+                if (m_ISV != null) { m_ISV.SessionHeaderValue.sessionId = SessionID; m_ISV.Url = MergeURL(SessionURL, m_ISV.Url); }
             }
             catch (System.Exception e)
             {
@@ -144,8 +155,8 @@ namespace ElbeVo
         {
             get
             {
-                // Created on first access only. Later calls return the same proxy, even if the
-                // Partner session has changed since.
+                // Created on first access only. Later calls return the same proxy, which
+                // RetryConnection moves to the new Partner session.
                 if (m_Apex == null)
                 {
                     m_Apex = new ApexService();
