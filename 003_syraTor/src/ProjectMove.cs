@@ -145,8 +145,8 @@ namespace syraTor
                     if (ForceItems.IndexOf(SaleItem) == (ForceItems.Count - 1))
                     {
                         // A project appearing in two separate runs of rows would be added twice;
-                        // Dictionary.Add throws on a duplicate key, and the catch below drops that
-                        // row.
+                        // Dictionary.Add throws on a duplicate key, and the catch below reports it
+                        // to the caller.
                         newItems.Add(newProject, newInvoice);
                     }
                 }
@@ -154,6 +154,7 @@ namespace syraTor
                 {
 
                     string err = "Error attempting to Convert a Sale to an Invoice: " + ex.Message + ex.StackTrace;
+                    bw.ReportProgress(0, Helper.GetTimeStamp() + "An error occurred while converting a Sale to an Invoice: " + ex.Message + "\r\n");
                 }
             }
 
@@ -219,6 +220,7 @@ namespace syraTor
                 {
 
                     string err = "Error attempting to Convert a Sale to an Invoice: " + ex.Message + ex.StackTrace;
+                    bw.ReportProgress(0, Helper.GetTimeStamp() + "An error occurred while converting a Sale to an Invoice: " + ex.Message + "\r\n");
                 }
             }
 
@@ -814,7 +816,7 @@ namespace syraTor
             InvoiceLineAdd newLineItem = new InvoiceLineAdd();
             newLineItem.Amount = "0.00";
             // The installed quantity must have a value; .Value on an empty nullable throws, and
-            // the caller's catch drops the whole sale item row.
+            // the caller's catch reports it as a conversion error.
             newLineItem.Quantity = material.supportworks__Installed_Quantity__c.Value.ToString("#.0");
 
             if (saleItem.renrono__Vendor__r != null) { newLineItem.Other1 = saleItem.renrono__Vendor__r.Name; }
