@@ -31,6 +31,7 @@ namespace Tests
             Assert.Equal(new[] { "S-6001", "S-6002" }, converted.Values.Cast<InvoiceAdd>().Select(i => i.RefNumber));
             Assert.Equal(new[] { "Deck Stain:700.00", "Deck Repair:250.00", "Price Difference:50.00" },
                 ((InvoiceAdd)converted.Values.First()).Items.Cast<InvoiceLineAdd>().Select(l => l.ItemRef.FullName + ":" + l.Amount));
+            Assert.Equal("Jo James", ((InvoiceAdd)converted.Values.First()).BillAddress.Addr1);
 
             // Saved by hand, the first invoice's ids go back to its sale and sale items.
             sObject sale = converted.Keys.First();

@@ -260,7 +260,7 @@ namespace syraTor
             BillAddress theBillAddress = new BillAddress();
             // Name, address and city are cut to 40 characters each. State and postal code are
             // passed through unchanged.
-            theBillAddress.Addr1 = Truncate(Item.renrono__Prospect__r.renrono__Correspondence_Name__c, 40);
+            theBillAddress.Addr1 = Truncate(Item.renrono__Correspondence_Name__c, 40);
             theBillAddress.Addr2 = Truncate(Item.renrono__Prospect__r.renrono__Home_Address__c, 40);
             theBillAddress.City = Truncate(Item.renrono__Prospect__r.renrono__Home_City__c, 40);
             theBillAddress.State = Item.renrono__Prospect__r.renrono__Home_State__c;
@@ -308,7 +308,10 @@ namespace syraTor
                 if (thisItem.renrono__Sale_Price__cSpecified)
                     invoiceLine.Amount = thisItem.renrono__Sale_Price__c.Value.ToString("#.00");
                 else if (NonParentItems.Length == 1)  // We're dealing with a 1-line item.
+                {
                     invoiceLine.Amount = ParentPrice.ToString("#.00");
+                    Difference = 0.0;
+                }
 
                 invoiceLine.Desc = thisItem.renrono__Component__c;
 
