@@ -69,6 +69,21 @@ namespace Tests
         }
 
         [Fact]
+        public void APaymentOnTheDayTwoDateWindowsShareIsFoundOnce()
+        {
+            QuickBooksIntegration book = Harness.FreshBook(out string file);
+            XElement company = XElement.Load(file);
+            company.Add(new XElement("ReceivePaymentRet", new XElement("TxnID", "80000099-1718373600"), new XElement("TxnDate", System.DateTime.Today.AddDays(-89).ToString("yyyy-MM-dd")),
+                new XElement("DataExtRet", new XElement("DataExtName", "ForceID"), new XElement("DataExtType", "STR255TYPE"), new XElement("DataExtValue", "a0R000000000401AAA"))));
+            company.Save(file);
+            BackgroundWorker bw = Harness.Worker(new List<string>());
+
+            Dictionary<string, object> found = new ReceiptMove(null, book, ref bw).RetrieveExistingQBItems();
+
+            Assert.Equal("80000099-1718373600", ((ReceivePaymentRet)found["a0R000000000401AAA"]).TxnID);
+        }
+
+        [Fact]
         public void RefundsMoveOnceAsChecksOnTheBankAccountAndClearRemovesThem()
         {
             I360Services services = Harness.Services("checks");

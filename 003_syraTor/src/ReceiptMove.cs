@@ -394,7 +394,10 @@ namespace syraTor
                     string txnID = payment.TxnID;
                     if (forceID != null && forceID != string.Empty)
                     {
-                        dictionary.Add(forceID, payment);
+                        if (!dictionary.ContainsKey(forceID))
+                        {
+                            dictionary.Add(forceID, payment);
+                        }
                     }
                     else if (!dictionary.ContainsKey(txnID))
                     {
