@@ -147,8 +147,9 @@ namespace syraTor
 						Converted.Add(project, invoice);
 					}
 				}
-				catch (Exception)
+				catch (Exception ex)
 				{
+					bw.ReportProgress(0, Helper.GetTimeStamp() + "An error occurred while converting a Sale to an Invoice: " + ex.Message + "\r\n");
 				}
 			}
 
@@ -202,8 +203,9 @@ namespace syraTor
 						Converted.Add(project, invoice);
 					}
 				}
-				catch (Exception)
+				catch (Exception ex)
 				{
+					bw.ReportProgress(0, Helper.GetTimeStamp() + "An error occurred while converting a Sale to an Invoice: " + ex.Message + "\r\n");
 				}
 			}
 
