@@ -1031,9 +1031,8 @@ namespace syraTor
 								{
 									string forceID = string.Empty;
 									// Only the first data extension is checked. An invoice with a
-									// ForceID is keyed by it, and Add throws on a duplicate
-									// ForceID. Other invoices are keyed by TxnID, and duplicates
-									// of those are skipped.
+									// ForceID is keyed by it, other invoices by TxnID; duplicates
+									// of either are skipped.
 									if ((curRes.DataExtRet != null) && (curRes.DataExtRet.Count() > 0))
 									{
 										string dataExtName = curRes.DataExtRet[0].DataExtName;
@@ -1047,7 +1046,7 @@ namespace syraTor
 									string ListID = curRes.TxnID;
 									if (forceID != null && forceID != string.Empty)
 									{
-										temp.Add(forceID, curRes);
+										if (!temp.ContainsKey(forceID)) temp.Add(forceID, curRes);
 									}
 									else if (!temp.ContainsKey(ListID))
 									{

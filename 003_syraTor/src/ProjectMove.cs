@@ -1004,12 +1004,11 @@ namespace syraTor
                                     }
                                     string providerId = ir.TxnID; //fallback to txn id for invoices which have not yet been resynched since a force sale with matching invoice number.
 
-                                    // Invoices with a ForceID are added unconditionally, so a
-                                    // repeated ForceID throws. Those without one fall back to
-                                    // TxnID and skip duplicates.
+                                    // Invoices are keyed by their ForceID, or else by TxnID;
+                                    // duplicates of either are skipped.
                                     if (forceId != null && forceId != string.Empty)
                                     {
-                                        qbItems.Add(forceId, ir);
+                                        if (!qbItems.ContainsKey(forceId)) qbItems.Add(forceId, ir);
                                     }
                                     else if (!qbItems.ContainsKey(providerId))
                                     {

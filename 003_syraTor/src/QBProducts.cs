@@ -422,7 +422,9 @@ namespace syraTor
                                         }
                                     string id2 = theInvoice.TxnID;
                                     if (externalID != null && externalID != string.Empty)
-                                        Answer.Add(externalID, theInvoice);
+                                    {
+                                        if (!Answer.ContainsKey(externalID)) Answer.Add(externalID, theInvoice);
+                                    }
                                     else
                                        if (!Answer.ContainsKey(id2)) Answer.Add(id2, theInvoice);
 

@@ -636,11 +636,10 @@ namespace syraTor
                                     }
                                     string tId = invoiceRet.TxnID;
                                     // Invoices are keyed by ForceID when one is present, and
-                                    // otherwise by TxnID. Duplicate TxnIDs are skipped, but a
-                                    // repeated ForceID would make Add throw.
+                                    // otherwise by TxnID. Duplicates of either are skipped.
                                     if ((fId != null) && (fId != string.Empty))
                                     {
-                                        result.Add(fId, invoiceRet);
+                                        if (!result.ContainsKey(fId)) result.Add(fId, invoiceRet);
                                     }
                                     else if (!result.ContainsKey(tId))
                                     {

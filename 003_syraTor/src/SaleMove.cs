@@ -736,9 +736,9 @@ namespace syraTor
                                     string externalGuid = cr.TxnID;
                                     if (forceId != null && forceId != string.Empty)
                                     {
-                                        // Add throws if two invoices carry the same ForceID, while
-                                        // the TxnID branch skips duplicates.
-                                        dict.Add(forceId, cr);
+                                        // An invoice on the day two windows share is found twice;
+                                        // like the TxnID branch, this one keeps it once.
+                                        if (!dict.ContainsKey(forceId)) dict.Add(forceId, cr);
                                     }
                                     else if (!dict.ContainsKey(externalGuid))
                                     {
