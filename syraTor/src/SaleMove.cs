@@ -692,7 +692,7 @@ namespace syraTor
             // cover about 450 days, and the last one stops once its end date falls before the
             // cutoff.
             Dictionary<string, object> dict = new Dictionary<string, object>();
-            int _emptyday = 1;
+            int invoicesFound = 1;
             DateTime cutOffDate = DateTime.Now.Subtract(new TimeSpan(400, 0, 0, 0, 0));
             // The window end moves back 90 days each pass, and each query covers the 90 days
             // before it.
@@ -711,10 +711,10 @@ namespace syraTor
                             InvoiceQueryRsType resulttype = (InvoiceQueryRsType)reply.Items[0];
                             if (resulttype.InvoiceRet != null)
                             {
-                                // _emptyday is set to 0 and then raised once for each invoice, so
-                                // after a window that returned any invoices it is never 0. The
+                                // invoicesFound is set to 0 and then raised once for each invoice,
+                                // so after a window that returned any invoices it is never 0. The
                                 // break below is reached only when InvoiceRet is an empty array.
-                                _emptyday = 0;
+                                invoicesFound = 0;
                                 foreach (InvoiceRet cr in resulttype.InvoiceRet)
                                 {
                                     string name = cr.CustomerRef.FullName;
@@ -746,9 +746,9 @@ namespace syraTor
                                     }
 
 
-                                    _emptyday++;
+                                    invoicesFound++;
                                 }
-                                if (_emptyday == 0) break;
+                                if (invoicesFound == 0) break;
                             }
                         }
                     }
