@@ -31,8 +31,8 @@ namespace Tests
         [Fact]
         public void LogonWithSavedSetPointsTheSessionAtTheInstance()
         {
-            Orgs.SaveSet("j1", "https://" + Orgs.Domain, Orgs.LoginKey, Orgs.LoginSecret);
-            using (ForceLogin login = new ForceLogin("J1"))
+            Orgs.SaveSet("main org", "https://" + Orgs.Domain, Orgs.LoginKey, Orgs.LoginSecret);
+            using (ForceLogin login = new ForceLogin("Main Org"))
             {
                 Session session = login.Logon();
 
