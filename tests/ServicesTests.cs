@@ -82,6 +82,9 @@ namespace Tests
             Assert.StartsWith("<?xml version=\"1.0\" encoding=\"utf-8\"?>", xml);
             Assert.Equal("S-0009", back.Name);
             Assert.Equal(sale.Id, ((renrono__Sale__c)serializer.DeSerialize(xml, typeof(renrono__Sale__c))).Id);
+            // Saving nothing over the file fails and leaves the saved sale in place.
+            Assert.Throws<NullReferenceException>(() => serializer.SaveToFile(file, null));
+            Assert.Equal("S-0009", ((renrono__Sale__c)serializer.GetFromFile(file, typeof(renrono__Sale__c))).Name);
             File.Delete(file);
             Assert.Null(serializer.GetFromFile(file, typeof(renrono__Sale__c)));
         }

@@ -72,15 +72,15 @@ namespace ElbeVo
 
         public string SaveToFile(string FilePath, object item)
         {
+            // A null item throws here, before any existing file is touched.
+            Type itemtype = item.GetType();
+            string Output = Serialize(item, itemtype);
+
             // Any existing file is removed, so the result never holds leftover content.
             if (File.Exists(FilePath))
             {
                 File.Delete(FilePath);
             }
-            
-            // A null item throws here, after any existing file has already been deleted.
-            Type itemtype = item.GetType();
-            string Output = Serialize(item, itemtype);
                 
             using (StreamWriter file = new StreamWriter(FilePath))
             {
