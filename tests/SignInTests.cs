@@ -47,18 +47,22 @@ namespace Tests
         public void RefusedSignInCarriesTheServerErrorBody()
         {
             Orgs.SaveSet("refused", Orgs.Domain, Orgs.LoginKey, "not-the-secret");
-            LogonException e = Assert.Throws<LogonException>(() => new ForceLogin("refused").Logon());
+            ForceLogin login = new ForceLogin("refused");
+            LogonException e = Assert.Throws<LogonException>(() => login.Logon());
 
             Assert.Equal(LogonException.LogonExceptionType.WrongPassword, e.Type);
             Assert.Contains("invalid_client", e.Message);
+            login.Dispose();
         }
 
         [Fact]
         public void LogonWithoutSavedSetIsMissingUserInformation()
         {
-            LogonException e = Assert.Throws<LogonException>(() => new ForceLogin("no such set").Logon());
+            ForceLogin login = new ForceLogin("no such set");
+            LogonException e = Assert.Throws<LogonException>(() => login.Logon());
 
             Assert.Equal(LogonException.LogonExceptionType.MissingUserInformation, e.Type);
+            login.Dispose();
         }
 
         [Fact]

@@ -307,8 +307,9 @@ namespace ILogin
         }
 
         public void Dispose() {
-            // Ends the server session when the object is disposed.
-            SessionConnection.logout();
+            // Ends the server session when the object is disposed; before a sign-in gave one,
+            // there is none to end.
+            if (SessionConnection != null && SessionConnection.SessionHeaderValue != null) SessionConnection.logout();
         }
     }
 }
