@@ -32,6 +32,8 @@ namespace Tests
             Assert.Equal(new[] { "Deck Stain:700.00", "Deck Repair:250.00", "Price Difference:50.00" },
                 ((InvoiceAdd)converted.Values.First()).Items.Cast<InvoiceLineAdd>().Select(l => l.ItemRef.FullName + ":" + l.Amount));
             Assert.Equal("Jo James", ((InvoiceAdd)converted.Values.First()).BillAddress.Addr1);
+            InvoiceLineAdd stain = (InvoiceLineAdd)((InvoiceAdd)converted.Values.First()).Items[0];
+            Assert.Equal("3.0 Deck Depot", stain.Quantity + " " + stain.Other1);
 
             // Saved by hand, the first invoice's ids go back to its sale and sale items.
             sObject sale = converted.Keys.First();
@@ -59,6 +61,7 @@ namespace Tests
             // Three sales and a maximum of two more than the invoices already there: a block of two.
             Assert.Equal(new[] { "S-7001", "S-7002" }, move.GetAndConvertToQB(existing + 2).Values.Cast<InvoiceAdd>().Select(i => i.RefNumber));
             Assert.Empty(move.GetAndConvertToQB(existing));
+            Assert.Empty(move.GetAndConvertToQB(existing - 1));
         }
     }
 }

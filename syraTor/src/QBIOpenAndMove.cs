@@ -183,12 +183,12 @@ namespace syraTor
             int HowMany = ForceItems.Count;
             int StartIndex = 0;
             if (ForceItems.Count > MaxNumber - ExistingQBItems.Count)
-                HowMany = MaxNumber - ExistingQBItems.Count;
+                HowMany = Math.Max(0, MaxNumber - ExistingQBItems.Count);
             if (ForceItems.Count > HowMany && ForceItems.Count - HowMany > ExistingQBItems.Count)
                 StartIndex = rnd.Next(ExistingQBItems.Count, ForceItems.Count - HowMany);
 
-            // If there are already MaxNumber or more existing items, HowMany is zero or negative.
-            // Zero converts nothing; a negative count makes GetRange throw.
+            // If there are already MaxNumber or more existing items, HowMany is zero and nothing
+            // is converted.
             Dictionary<sObject, object> ConvertedList = ConvertListToQBItem(ForceItems.GetRange(StartIndex, HowMany), ExistingQBItems);
             SaveToQB(ConvertedList);
             return ConvertedList;
