@@ -51,6 +51,9 @@ namespace Tests
             // Same names and postal code, the address in other case, a phone the customer lacks.
             book.ProcessRequest(RequestBuilder.AddCustomer(new CustomerAdd { Name = "Ruiz, Ana | PR9999", FirstName = "Ana", LastName = "Ruiz",
                 BillAddress = new BillAddress { Addr1 = "5 Pine Rd", PostalCode = "60602" }, Notes = "old account" }));
+            // A customer with no notes at all.
+            book.ProcessRequest(RequestBuilder.AddCustomer(new CustomerAdd { Name = "Lee, Bo | PR8888", FirstName = "Bo", LastName = "Lee",
+                BillAddress = new BillAddress { PostalCode = "60603" }, Phone = "555-0106" }));
             int customers = XDocument.Load(file).Root.Elements("CustomerRet").Count();
             BackgroundWorker bw = Harness.Worker(new List<string>());
 
@@ -61,8 +64,14 @@ namespace Tests
             XElement ana = inBook.Single(c => (string)c.Element("Name") == "Ruiz, Ana | PR9999");
             Assert.Equal(customers, inBook.Count);
             Assert.Equal("old account - [PR2005]", (string)ana.Element("Notes"));
-            renrono__Prospect__c back = (renrono__Prospect__c)services.Pro.query("SELECT renrono__QB_ListID__c FROM renrono__Prospect__c").records.Single();
+            Assert.Equal(" - [PR2006]", (string)inBook.Single(c => (string)c.Element("Name") == "Lee, Bo | PR8888").Element("Notes"));
+            renrono__Prospect__c back = (renrono__Prospect__c)services.Pro.query("SELECT renrono__QB_ListID__c FROM renrono__Prospect__c WHERE Id = 'a0P000000000301AAA'").records.Single();
             Assert.Equal((string)ana.Element("ListID"), back.renrono__QB_ListID__c);
+
+            // Forced again after Ana moved house, both linked prospects are found by the number in their notes.
+            Assert.True(services.Pro.update(new sObject[] { new renrono__Prospect__c { Id = "a0P000000000301AAA", renrono__Home_Address__c = "7 Oak Ave" } })[0].success);
+            CustomerMove forced = new CustomerMove(services, book, ref bw);
+            Assert.Empty(forced.ConvertListToQBItem(forced.RetrieveFromForce(true, null), forced.RetrieveExistingQBItems()));
         }
 
         [Fact]

@@ -105,10 +105,10 @@ namespace syraTor
 				{
 
 					// ExistingQBItems is keyed by the bracketed PR number from Notes or by ListID,
-					// so this lookup on the record Id only hits when a key equals that Id.
-					if (ExistingQBItems.ContainsKey(forceItem.Id))
+					// so a customer tagged with this prospect's number is found here.
+					if (forceItem.renrono__Prospect_ID__c != null && ExistingQBItems.ContainsKey(forceItem.renrono__Prospect_ID__c))
 					{
-						QBCustomer = (CustomerRet)ExistingQBItems[forceItem.Id];
+						QBCustomer = (CustomerRet)ExistingQBItems[forceItem.renrono__Prospect_ID__c];
 					}
 					else
 					{
@@ -120,7 +120,7 @@ namespace syraTor
 						{
 							foreach (CustomerRet c in ExistingQBItems.Values.Where(FindMatch))
 							{
-								if (!c.Notes.Contains(prefix))
+								if (c.Notes == null || !c.Notes.Contains(prefix))
 								{
 									QBCustomer = c;
 									break;
@@ -160,7 +160,7 @@ namespace syraTor
 			if (!updateResult.success)
 				throw new System.ApplicationException("Error updating the prospect on Force Platform: " + updateResult.errors[0].message);
 			// Pushing Force Platform ID Into QBItem notes
-			if (!ExistingCustomer.Notes.Contains("[" + prospect.renrono__Prospect_ID__c + "]"))
+			if (ExistingCustomer.Notes == null || !ExistingCustomer.Notes.Contains("[" + prospect.renrono__Prospect_ID__c + "]"))
 			{
 				CustomerMod custmod = new CustomerMod();
 				custmod.Notes = ExistingCustomer.Notes + " - [" + prospect.renrono__Prospect_ID__c + "]";
