@@ -421,7 +421,7 @@ namespace syraTor
         {
             // The type check runs before the null check, so an unsupported ItemTypes throws even
             // when filter is null.
-            if ((ItemTypes != ItemsChoiceType27.FullName) && (ItemTypes != ItemsChoiceType27.ListID) && (ItemTypes != ItemsChoiceType27.NameFilter))
+            if ((ItemTypes != ItemsChoiceType27.FullName) && (ItemTypes != ItemsChoiceType27.ListID))
                 throw new System.ApplicationException("CustomerQueryRq_List method only handles queries for ListID and FullName");
             // A null filter gives null. An empty list still builds a query with no selection
             // values.
