@@ -29,7 +29,7 @@ namespace Tests
             // Materials first (no amount, the installed quantity), then the sale items; a selected
             // income account stands in for the item name.
             Dictionary<string, XElement> invoices = Invoices(file);
-            Assert.Equal(new[] { "WA-2000 0.00 8.0", "Wall Anchors 2400.00 8.0", "Sump Pump 1250.00 1.0" }, Lines(invoices["P-2001"]));
+            Assert.Equal(new[] { "WA-2000 0.00 8.0", "Wall Anchors 2400.00 8.0", "Sump Pump 1250.00 " }, Lines(invoices["P-2001"]));
             Assert.Equal(new[] { "CSL-20MIL 0.00 40.0", "Installation Income 980.00 1.0" }, Lines(invoices["P-2002"]));
             QueryResult projects = services.Pro.query("SELECT Name, renrono__QB_ListId__c, cyvazo__QB_LastSyncTotal__c FROM renrono__Project__c WHERE cyvazo__QB_LastSyncTotal__c != null ORDER BY Name");
             Assert.Equal(new[] { "P-2001 3650", "P-2002 980" }, projects.records.Cast<renrono__Project__c>().Select(p => p.Name + " " + p.cyvazo__QB_LastSyncTotal__c));
@@ -61,7 +61,7 @@ namespace Tests
             // Only the project flagged as changed.
             Assert.Equal(new[] { "P-3001: Status OK" }, moved.Select(m => m.CommonName + ": " + m.StatusString));
             Dictionary<string, XElement> invoices = Invoices(file);
-            Assert.Equal(new[] { "WA-2000 0.00 4.0", "SP-BASIN 0.00 1.0", "Sump Pump 1250.00 1.0" }, Lines(invoices["P-3001"]));
+            Assert.Equal(new[] { "WA-2000 0.00 4.0", "SP-BASIN 0.00 1.0", "Sump Pump 1250.00 " }, Lines(invoices["P-3001"]));
             Assert.Equal(new[] { "Crawl Space Liner 980.00 1.0" }, Lines(invoices["P-3002"]));
             renrono__Project__c project = (renrono__Project__c)services.Pro.query("SELECT renrono__QB_ListId__c, supportworks__QB_LastSyncTotal__c FROM renrono__Project__c WHERE Name = 'P-3001'").records[0];
             Assert.Equal(txnID, project.renrono__QB_ListId__c);

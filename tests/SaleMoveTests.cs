@@ -33,6 +33,7 @@ namespace Tests
                 Assert.Single(company.Elements("ItemNonInventoryRet"), i => (string)i.Element("Name") == name);
             Assert.Equal(new[] { "Roof Repair:600.00", "Gutter Cleaning:300.00", "Price Difference:50.00" }, Lines(Invoice(company, "RefNumber", "S-2001")));
             Assert.Equal(new[] { "Roof Repair:450.00" }, Lines(Invoice(company, "RefNumber", "S-2002")));
+            Assert.Equal("Roof Supply Co", (string)Invoice(company, "RefNumber", "S-2001").Element("InvoiceLineRet").Element("Other1"));
             QueryResult sales = services.Pro.query("SELECT renrono__Sale_ID__c, renrono__QB_List_Id__c, renrono__QB_LastSyncTotal__c, renrono__Sold_Price__c, "
                 + "(SELECT Id, renrono__QB_ListID__c FROM renrono__Sale_Items__r) FROM renrono__Sale__c");
             foreach (renrono__Sale__c sale in sales.records)

@@ -753,7 +753,7 @@ namespace syraTor
 			{
 				line.Amount = saleItem.renrono__Sale_Price__c.Value.ToString("#.00");
 			}
-			if (saleItem.renrono__Quantity__cSpecified) line.Quantity = saleItem.renrono__Quantity__c.Value.ToString("#.0");
+			if (saleItem.renrono__Quantity__c != null && saleItem.renrono__Quantity__cSpecified) line.Quantity = saleItem.renrono__Quantity__c.Value.ToString("#.0");
 			if (saleItem.renrono__Vendor__r != null)
 			{
 				line.Other1 = saleItem.renrono__Vendor__r.Name;
@@ -877,7 +877,7 @@ namespace syraTor
 				{
 					line.Amount = curSaleItem.renrono__Sale_Price__c.Value.ToString("#.00");
 				}
-				if (curSaleItem.renrono__Quantity__cSpecified)
+				if (curSaleItem.renrono__Quantity__c != null && curSaleItem.renrono__Quantity__cSpecified)
 				{
 					line.Quantity = curSaleItem.renrono__Quantity__c.Value.ToString("#.0");
 				}

@@ -737,7 +737,7 @@ namespace syraTor
                 // gives ".00".
                 newLineItem.Amount = saleItem.renrono__Sale_Price__c.Value.ToString("#.00"); //price
             }
-            if (saleItem.renrono__Quantity__cSpecified)
+            if (saleItem.renrono__Quantity__c != null && saleItem.renrono__Quantity__cSpecified)
             {
                 // The "#.0" format gives "3.0" for 3 and ".5" for 0.5. With no quantity, the field
                 // stays unset.
@@ -872,7 +872,7 @@ namespace syraTor
             {
                 newLineItem.Amount = saleItem.renrono__Sale_Price__c.Value.ToString("#.00"); //price
             }
-            if (saleItem.renrono__Quantity__cSpecified)
+            if (saleItem.renrono__Quantity__c != null && saleItem.renrono__Quantity__cSpecified)
             {
                 newLineItem.Quantity = saleItem.renrono__Quantity__c.Value.ToString("#.0");
             }

@@ -31,7 +31,7 @@ namespace syraTor
             + " renrono__Net_Date__c, renrono__Final_Date__c, renrono__Email_Address__c, renrono__Customer_QB_ID__c, "
             + " renrono__Correspondence_Name__c, renrono__Components__c, renrono__Component__c, renrono__ComponentText__c, "
             + " renrono__Comments__c, renrono__Balance_Due__c, Name, Id, (Select ID, Name, renrono__Component__c, "
-            + " renrono__Sale_Price__c, renrono__Vendor__c From renrono__Sale_Items__r) From renrono__Sale__c "
+            + " renrono__Sale_Price__c, renrono__Vendor__c, renrono__Vendor__r.Name, renrono__Quantity__c From renrono__Sale_Items__r) From renrono__Sale__c "
             + " WHERE renrono__Customer_QB_ID__c != null "
             + " AND renrono__Appointment__c != null "
             + " AND renrono__Canceled_Date__c = null  ";
@@ -315,7 +315,7 @@ namespace syraTor
 
                 invoiceLine.Desc = thisItem.renrono__Component__c;
 
-                if (thisItem.renrono__Quantity__cSpecified)
+                if (thisItem.renrono__Quantity__c != null && thisItem.renrono__Quantity__cSpecified)
                     invoiceLine.Quantity = thisItem.renrono__Quantity__c.Value.ToString("#.0");
 
                 if (thisItem.renrono__Vendor__r != null)

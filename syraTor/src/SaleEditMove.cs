@@ -58,7 +58,7 @@ namespace syraTor
                 {1}
         ";
 
-        private const string SaleItemQuery = @",(Select ID, Name, renrono__Component__c, renrono__Sale_Price__c, renrono__Vendor__c, renrono__Product_Name__c From renrono__Sale_Items__r)";
+        private const string SaleItemQuery = @",(Select ID, Name, renrono__Component__c, renrono__Sale_Price__c, renrono__Vendor__c, renrono__Vendor__r.Name, renrono__Product_Name__c, renrono__Quantity__c, renrono__Description__c From renrono__Sale_Items__r)";
         private const string SyncSaleReadyClause = @"AND renrono__Ready_for_QuickBooks__c = true";
 
         public bool SyncSaleReady;
@@ -498,7 +498,7 @@ namespace syraTor
                     // gives ".00".
                     newLine.Amount = ((double)line.renrono__Sale_Price__c).ToString("#.00");
                 }
-                if (line.renrono__Quantity__cSpecified)
+                if (line.renrono__Quantity__c != null && line.renrono__Quantity__cSpecified)
                 {
                     newLine.Quantity = ((double)line.renrono__Quantity__c).ToString("#.0");
                 }

@@ -56,7 +56,7 @@ namespace syraTor
                 {1}
         ";
 
-        private const string SaleItemQuery = @",(Select ID, Name, renrono__Component__c, renrono__Sale_Price__c, renrono__Vendor__c,renrono__Product_Name__c, renrono__Taxable__c, renrono__Description__c,
+        private const string SaleItemQuery = @",(Select ID, Name, renrono__Component__c, renrono__Sale_Price__c, renrono__Vendor__c, renrono__Vendor__r.Name, renrono__Product_Name__c, renrono__Taxable__c, renrono__Description__c,
                 renrono__Quantity__c
             From renrono__Sale_Items__r)";
 
@@ -566,7 +566,7 @@ namespace syraTor
                 if (lineitem.renrono__Sale_Price__cSpecified)
                     qblinetype.Amount = lineitem.renrono__Sale_Price__c.Value.ToString("0.00");
 
-                if (lineitem.renrono__Quantity__cSpecified)
+                if (lineitem.renrono__Quantity__c != null && lineitem.renrono__Quantity__cSpecified)
                     qblinetype.Quantity = lineitem.renrono__Quantity__c.Value.ToString("0.0");
 
 
