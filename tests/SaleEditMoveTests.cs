@@ -40,7 +40,8 @@ namespace Tests
             Assert.Equal(new[] { "Siding:800.00" }, SaleMoveTests.Lines(SaleMoveTests.Invoice(company, "TxnID", first)));
             XElement siding = SaleMoveTests.Invoice(company, "TxnID", first).Element("InvoiceLineRet");
             Assert.Equal(new[] { "2.0", "Vinyl siding", "Acme Supply" }, new[] { "Quantity", "Desc", "Other1" }.Select(e => (string)siding.Element(e)));
-            Assert.Equal(new[] { "Trim:450.00", "Price Difference:50.00" }, SaleMoveTests.Lines(SaleMoveTests.Invoice(company, "TxnID", second)));
+            // An item with neither component nor product name goes by its description.
+            Assert.Equal(new[] { "Trim:450.00", "Haul away:.00", "Price Difference:50.00" }, SaleMoveTests.Lines(SaleMoveTests.Invoice(company, "TxnID", second)));
             QueryResult sales = services.Pro.query("SELECT renrono__Sale_ID__c, renrono__QB_List_Id__c, renrono__QB_LastSyncTotal__c, renrono__Sold_Price__c, "
                 + "(SELECT Id, renrono__QB_ListID__c FROM renrono__Sale_Items__r) FROM renrono__Sale__c WHERE renrono__QB_Change__c = true AND Name != 'S-5004'");
             foreach (renrono__Sale__c sale in sales.records)

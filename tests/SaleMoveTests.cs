@@ -76,6 +76,22 @@ namespace Tests
         }
 
         [Fact]
+        public void AnItemWithNeitherComponentNorProductNameConvertsWithItsDescription()
+        {
+            BackgroundWorker bw = Harness.Worker(new List<string>());
+            SaleMove move = new SaleMove(null, Harness.FreshBook(out string file), ref bw);
+            renrono__Sale__c sale = new renrono__Sale__c
+            {
+                renrono__Prospect__r = new renrono__Prospect__c(),
+                renrono__Sale_Items__r = new QueryResult { records = new sObject[] { new renrono__Sale_Item__c { renrono__Description__c = "Haul away" } } }
+            };
+
+            InvoiceLineAdd line = (InvoiceLineAdd)((InvoiceAdd)move.ConvertOne(sale)).Items[0];
+
+            Assert.Equal(new[] { null, "Haul away" }, new[] { line.ItemRef.FullName, line.Desc });
+        }
+
+        [Fact]
         public void TheCutoffIsSentOnThe24HourClock()
         {
             BackgroundWorker bw = Harness.Worker(new List<string>());

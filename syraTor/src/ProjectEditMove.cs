@@ -901,7 +901,7 @@ namespace syraTor
 					itemName = curSaleItem.renrono__Component__c;
 				}
 
-				if (itemName.Length > 30)
+				if (itemName != null && itemName.Length > 30)
 				{
 					itemName = itemName.Substring(0, 30);
 				}
@@ -910,7 +910,7 @@ namespace syraTor
 
 				line.Desc = curSaleItem.renrono__Description__c;
 
-				if (ExistingItems.ContainsKey(itemName))
+				if (itemName != null && ExistingItems.ContainsKey(itemName))
 				{
 					object item = ExistingItems[itemName];
 

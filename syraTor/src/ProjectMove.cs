@@ -892,14 +892,14 @@ namespace syraTor
             }
             else
             {
-                // A null component here makes the Length check below throw.
+                // A null component leaves the line without an item name.
                 itemName = saleItem.renrono__Component__c;
             }
 
-            if (itemName.Length > 30) { itemName = itemName.Substring(0, 30); }//Max 30 chars (just to be safe (actually is 31 chars))
+            if (itemName != null && itemName.Length > 30) { itemName = itemName.Substring(0, 30); }//Max 30 chars (just to be safe (actually is 31 chars))
             newLineItem.ItemRef.FullName = itemName; //Quickbooks pulls the items you already have with the same entire name if it already exists.
             newLineItem.Desc = saleItem.renrono__Description__c;
-            if (ExistingItems.ContainsKey(itemName))
+            if (itemName != null && ExistingItems.ContainsKey(itemName))
             {
                 object item = ExistingItems[itemName];
                 if (item is ItemServiceRet)

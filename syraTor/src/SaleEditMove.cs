@@ -522,7 +522,7 @@ namespace syraTor
                 }
                 // The 30-character cut matches getItemName, so this line and the verify pass look
                 // up the same key.
-                if (ComponentName.Length > 30)
+                if (ComponentName != null && ComponentName.Length > 30)
                 {
                     ComponentName = ComponentName.Substring(0, 30);
                 }
@@ -530,7 +530,7 @@ namespace syraTor
                 newLine.Desc = line.renrono__Description__c;
                 // When there is no match, the line keeps only the name. VerifyItemsExist creates
                 // the item later and fills in the ListID.
-                if (ExistingItems.ContainsKey(ComponentName))
+                if (ComponentName != null && ExistingItems.ContainsKey(ComponentName))
                 {
                     object item = ExistingItems[ComponentName];
                     if (item is ItemServiceRet)

@@ -195,7 +195,7 @@ namespace syraTor
             }
 
             //QBSDK figures out the name from the desc, clamped to max length of name
-            if (name.Length > 30)
+            if (name != null && name.Length > 30)
                 name = name.Substring(0, 30);
 
             return name;
@@ -588,7 +588,7 @@ namespace syraTor
                     itemname = lineitem.renrono__Product_Name__c;
                 }
                 //QBSDK figures out the name from the desc, clamped to max length of name
-                if (itemname.Length > 30)
+                if (itemname != null && itemname.Length > 30)
                     itemname = itemname.Substring(0, 30);
 
                 qblinetype.ItemRef.FullName = itemname;
@@ -608,7 +608,7 @@ namespace syraTor
                 // ExistingItems was filled once in the constructor, so items created later in this
                 // run are not seen here; VerifyItemsExist fills in their ListIDs before the
                 // invoices are sent.
-                if (ExistingItems.ContainsKey(itemname))
+                if (itemname != null && ExistingItems.ContainsKey(itemname))
                 {
                     object item = ExistingItems[itemname];
                     if (item is ItemServiceRet)
